@@ -2,7 +2,7 @@ namespace My762SLDDTestGUI
 {
 	using System;
 	using System.Windows.Forms;
-	using aardvark_net;
+	using TotalPhase;
 	
 	//------------------------------------------------------------------------------
 	//
@@ -229,30 +229,5 @@ namespace My762SLDDTestGUI
 			UpdateUI = true;
 			DACSetButton_Click(ADJ_SetDAC8Button, e);
 		}
-		
-		//--------------------------------------------------------------------------
-		//
-		//	Default Form762_TestGUI Dispose Method
-		//
-		//--------------------------------------------------------------------------
-		
-		//
-		//	This method disposes of all resources (including screen and memory
-		//	resources) associated with the instance of this form.
-		//
-		
-		#region Visual Studio.NET Wizard Generated Code
-		
-		protected override void Dispose(bool disposing)
-		{
-			// When disposing, base.Dispose still runs through the finally block even if
-			// DisposeComponents throws.
-			if (disposing)
-				try { DisposeComponents(); }
-				finally { base.Dispose(disposing); }
-			else
-				base.Dispose(false);
-		}
-		#endregion
 	}
 }

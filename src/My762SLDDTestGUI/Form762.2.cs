@@ -22,9 +22,9 @@ namespace My762SLDDTestGUI
             MaintenanceForm = new FormMaintenance();
             // The Maintenance form must exist before DisableGroupBoxes runs below, because that
             // method calls into it.
-            MaintenanceForm.SetSerialNumberCallback += new SetNewSerialNumberDelegate(this.SetNewSerialNumberCallbackFunction);
-            MaintenanceForm.RestoreFactoryDefaultsCallback += new RestoreFactoryDefaultsDelegate(this.RestoreFactoryDefaultsCallbackFunction);
-            MaintenanceForm.CycleDACsCallback += new CycleDACsDelegate(this.CycleDACsCallbackFunction);
+            MaintenanceForm.SetSerialNumberCallback += new FormMaintenance.SetNewSerialNumberDelegate(this.SetNewSerialNumberCallbackFunction);
+            MaintenanceForm.RestoreFactoryDefaultsCallback += new FormMaintenance.RestoreFactoryDefaultsDelegate(this.RestoreFactoryDefaultsCallbackFunction);
+            MaintenanceForm.CycleDACsCallback += new FormMaintenance.CycleDACsDelegate(this.CycleDACsCallbackFunction);
             // Position it right of me:
             MaintenanceForm.DesktopLocation = new System.Drawing.Point(this.DesktopLocation.X + 830, this.DesktopLocation.Y);
             CycleDACs = false;

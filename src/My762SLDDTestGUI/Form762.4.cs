@@ -9,7 +9,7 @@ namespace My762SLDDTestGUI
 
         private void MAN_SendCommandButton_Click(object sender, System.EventArgs e)
         {
-            SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+            SLDD_Message = new SeedLaser.Message762();
             byte data1 = 0;
             byte data2 = 0;
 
@@ -199,7 +199,7 @@ namespace My762SLDDTestGUI
             dacEnableCheckBox = new CheckBox();
             // Address 49 holds one enable bit per DAC. It is read first so that only this DAC's
             // bit changes when the byte is written back at the end.
-            SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+            SLDD_Message = new SeedLaser.Message762();
             SLDD_Message.commandToSend = 82;
             SLDD_Message.memoryAddressToSend = 49;
             SLDD_Message.numberOfBytesToReceive = 3;
@@ -432,7 +432,7 @@ namespace My762SLDDTestGUI
                 // address and 0xBC at the odd address after it.
                 byte lsb = (byte)((rawValue >> 0x8) & 0xFF);
                 byte msb = (byte)((rawValue) & 0xFF);
-                SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+                SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 // Each DAC owns two consecutive addresses starting at 32. For example, DAC1 uses
                 // 32 and 33, and DAC8 uses 46 and 47.
@@ -452,7 +452,7 @@ namespace My762SLDDTestGUI
             }
 
             // The enable byte is always written back, whether the DAC was enabled or disabled.
-            SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+            SLDD_Message = new SeedLaser.Message762();
             SLDD_Message.commandToSend = 87;
             SLDD_Message.memoryAddressToSend = 49;
             SLDD_Message.dataToSend = dacEnableRead;
@@ -532,7 +532,7 @@ namespace My762SLDDTestGUI
         /// </summary>
         private void PUL_SetPulseEnableButton_Click(object sender, System.EventArgs e)
         {
-            SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+            SLDD_Message = new SeedLaser.Message762();
             SLDD_Message.commandToSend = 87;
             SLDD_Message.memoryAddressToSend = 59;
             byte PULSE_ENABLES;
@@ -568,7 +568,7 @@ namespace My762SLDDTestGUI
             // with no check of each result.
             for (value1 = 0; value1 < 128; value1 = value1 + 1)
             {
-                SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+                SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 SLDD_Message.memoryAddressToSend = (byte)(value1);
                 SLDD_Message.dataToSend = MemoryMap[value1];
@@ -582,7 +582,7 @@ namespace My762SLDDTestGUI
 
         private void SER_SetControlButton_Click(object sender, System.EventArgs e)
         {
-            SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+            SLDD_Message = new SeedLaser.Message762();
             SLDD_Message.commandToSend = 87;
             SLDD_Message.memoryAddressToSend = 51;
             byte number;
@@ -608,7 +608,7 @@ namespace My762SLDDTestGUI
 
         private void SER_SetSerialButton_Click(object sender, System.EventArgs e)
         {
-            SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+            SLDD_Message = new SeedLaser.Message762();
             SLDD_Message.commandToSend = 87;
             SLDD_Message.memoryAddressToSend = 51;
             byte number;
@@ -631,7 +631,7 @@ namespace My762SLDDTestGUI
 
         private void MON_SetControlButton_Click(object sender, System.EventArgs e)
         {
-            SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+            SLDD_Message = new SeedLaser.Message762();
             SLDD_Message.commandToSend = 87;
             SLDD_Message.memoryAddressToSend = 53;
             byte number;
@@ -656,7 +656,7 @@ namespace My762SLDDTestGUI
 
         private void MON_SetMonitorGainButton_Click(object sender, System.EventArgs e)
         {
-            SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+            SLDD_Message = new SeedLaser.Message762();
             SLDD_Message.commandToSend = 87;
             SLDD_Message.memoryAddressToSend = 53;
             byte number;
@@ -697,7 +697,7 @@ namespace My762SLDDTestGUI
 
         private void TRIG_SetOptionsButton_Click(object sender, System.EventArgs e)
         {
-            SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+            SLDD_Message = new SeedLaser.Message762();
             SLDD_Message.commandToSend = 87;
             SLDD_Message.memoryAddressToSend = 57;
             byte number;
@@ -768,7 +768,7 @@ namespace My762SLDDTestGUI
             int index;
             for (index = 0; index < 5; index = index + 1)
             {
-                SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+                SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 SLDD_Message.memoryAddressToSend = (byte)(index + 0x47);
                 SLDD_Message.dataToSend = pulsewidth_array[index];
@@ -798,7 +798,7 @@ namespace My762SLDDTestGUI
             int index;
             for (index = 0; index < 4; index = index + 1)
             {
-                SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+                SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 // The trigger delay occupies 0x40 to 0x43, with the most significant byte first.
                 SLDD_Message.memoryAddressToSend = (byte)(index + 0x40);
@@ -829,7 +829,7 @@ namespace My762SLDDTestGUI
             int index;
             for (index = 0; index < 4; index = index + 1)
             {
-                SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+                SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 // The trigger period occupies 0x4C to 0x4F, with the most significant byte first.
                 SLDD_Message.memoryAddressToSend = (byte)(index + 0x4C);
@@ -862,7 +862,7 @@ namespace My762SLDDTestGUI
             int index;
             for (index = 0; index < 5; index = index + 1)
             {
-                SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+                SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 // Amplifier 1 pulse width occupies 87 to 91, and its delay sits at 80 to 83.
                 // Amplifier 2 uses 103 to 107 and 96 to 99.
@@ -894,7 +894,7 @@ namespace My762SLDDTestGUI
             int index;
             for (index = 0; index < 4; index = index + 1)
             {
-                SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+                SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 SLDD_Message.memoryAddressToSend = (byte)(index + 80);
                 SLDD_Message.dataToSend = delay_array[index];
@@ -926,7 +926,7 @@ namespace My762SLDDTestGUI
             int index;
             for (index = 0; index < 5; index = index + 1)
             {
-                SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+                SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 SLDD_Message.memoryAddressToSend = (byte)(index + 103);
                 SLDD_Message.dataToSend = pulsewidth_array[index];
@@ -956,7 +956,7 @@ namespace My762SLDDTestGUI
             int index;
             for (index = 0; index < 4; index = index + 1)
             {
-                SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+                SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 SLDD_Message.memoryAddressToSend = (byte)(index + 96);
                 SLDD_Message.dataToSend = delay_array[index];
@@ -971,7 +971,7 @@ namespace My762SLDDTestGUI
             }
             else
             {
-                SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+                SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 SLDD_Message.memoryAddressToSend = 61;
                 byte address;
@@ -1035,7 +1035,7 @@ namespace My762SLDDTestGUI
 
         private void STATUS_GetStatusButton_Click(object sender, System.EventArgs e)
         {
-            SLDD_Message = new My762SLDDTestGUI.SeedLaser.Message762();
+            SLDD_Message = new SeedLaser.Message762();
             SLDD_Message.commandToSend = 84;
 
             SendReceiveMessage();
