@@ -38,11 +38,15 @@ namespace My762SLDDTestGUI
                     data2 = (byte)Convert.ToChar(Int32.Parse(this.MAN_3TextBox.Text, System.Globalization.NumberStyles.Integer));
                 }
             }
-            // The first character of the command box is taken as an offset from 'L', so only 'L',
-            // 'R', 'S', 'T' and 'W' build a real command, and those match codes 76, 82, 83, 84 and
-            // 87. An empty box throws here, because Text[0] is read with no length check.
+            // The first character of the command box is taken as an offset from 'L', so only 'B',
+            // 'L', 'R', 'S', 'T' and 'W' build a real command, and those match codes 66, 76, 82, 83,
+            // 84 and 87. An empty box throws here, because Text[0] is read with no length check.
             switch (MAN_1TextBox.Text[0] - 'L')
             {
+                case -10:
+                    SLDD_Message.commandToSend = 66;
+                    SLDD_Message.memoryBankToSend = data1;
+                    break;
                 case 0:
                     SLDD_Message.commandToSend = 76;
                     break;

@@ -740,7 +740,7 @@ namespace My762SLDDTestGUI
 
 			if(EN_GAControlRadioButton.Checked) //if want to set to GA control
 				rawValue |= 0x02;
-			else if(SER_HWControlRadioButton.Checked) //if want to set to HARDWARE control
+			else if(EN_HWControlRadioButton.Checked) //if want to set to HARDWARE control
 				rawValue &= 0xFD;
 			SLDD_Message.dataToSend = rawValue;
 			SendReceiveMessage();

@@ -85,6 +85,12 @@ namespace My762SLDDTestGUI.Tests
             box.GetType().GetMethod("OnLeave", Private).Invoke(box, new object[] { EventArgs.Empty });
         }
 
+        public static void Key(this Form form, Keys key)
+        {
+            form.GetType().GetMethod("OnKeyDown", Private).Invoke(form, new object[] { new KeyEventArgs(key) });
+            Application.DoEvents();
+        }
+
         public static void Check(this Form form, string name, bool value = true)
         {
             ButtonBase box = form.Get<ButtonBase>(name);
