@@ -143,23 +143,6 @@ namespace My762SLDDTestGUI
 			DEV_762FWVersionResponseLabel.Text = String.Join(".", Memory.FirmwareVersion);
 			DEV_762SignatureResponseLabel.Text = "0x" + ((int)Memory.Signature).ToString("X8");
 
-			for (int index = 0; index < 8; index++)
-			{
-				if (ADJ_ShowRawValuesCheckBox.Checked)
-				{
-					minimumTextBoxes[index].Text = GetBaseString(Memory.DACMinimum[index]);
-					valueTextBoxes[index].Text = GetBaseString(Memory.DACValue[index]);
-					maximumTextBoxes[index].Text = GetBaseString(Memory.DACMaximum[index]);
-				}
-				else
-				{
-					minimumTextBoxes[index].Text = GetValueString(Memory.DACMinimum[index], index + 1);
-					valueTextBoxes[index].Text = GetValueString(Memory.DACValue[index], index + 1);
-					maximumTextBoxes[index].Text = GetValueString(Memory.DACMaximum[index], index + 1);
-				}
-				enableCheckBoxes[index].Checked = Memory.DACEnable[index];
-			}
-
 			EN_EnableRadioButton.Checked = Memory.EnableEnable;
 			EN_DisableRadioButton.Checked = Memory.EnableDisable;
 			EN_HWControlRadioButton.Checked = Memory.EnableHardwareControl;
@@ -187,6 +170,24 @@ namespace My762SLDDTestGUI
 			PUL_AmpSync1EnableCheckBox.Checked = Memory.PulseEnableAmpSync1;
 			PUL_AmpSync2EnableCheckBox.Checked = Memory.PulseEnableAmpSync2;
 			I2C_AddressTextBox.Text = GetBaseString(Memory.I2CAddress);
+
+			// DAC1's units follow the monitor gain radios, so the DACs come after them.
+			for (int index = 0; index < 8; index++)
+			{
+				if (ADJ_ShowRawValuesCheckBox.Checked)
+				{
+					minimumTextBoxes[index].Text = GetBaseString(Memory.DACMinimum[index]);
+					valueTextBoxes[index].Text = GetBaseString(Memory.DACValue[index]);
+					maximumTextBoxes[index].Text = GetBaseString(Memory.DACMaximum[index]);
+				}
+				else
+				{
+					minimumTextBoxes[index].Text = GetValueString(Memory.DACMinimum[index], index + 1);
+					valueTextBoxes[index].Text = GetValueString(Memory.DACValue[index], index + 1);
+					maximumTextBoxes[index].Text = GetValueString(Memory.DACMaximum[index], index + 1);
+				}
+				enableCheckBoxes[index].Checked = Memory.DACEnable[index];
+			}
 
 			// The fraction steps sit in bits 7-5 of the byte after each pulse width.
 			TRIG_TriggerPulsewidthTextBox.Text = GetBaseString(Memory.TriggerPulseWidth);

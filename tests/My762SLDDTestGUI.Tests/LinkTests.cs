@@ -39,6 +39,9 @@ namespace My762SLDDTestGUI.Tests
                 Assert.Equal("1.0.0.0", form.Text("DEV_762FWVersionResponseLabel"));
                 Assert.Equal("0x37363253", form.Text("DEV_762SignatureResponseLabel"));
                 Assert.Equal("80", form.Text("I2C_AddressTextBox"));
+                Assert.Equal("0.21", form.Text("ADJ_DAC2ValueTextBox"));
+                // DAC1 in units under monitor gain 00: 4095 counts of 1.25 over 0.0332 * 3.13.
+                Assert.Equal("12.0", form.Text("ADJ_DAC1MaximumTextBox"));
                 Assert.True(form.Get<RadioButton>("EN_DisableRadioButton").Checked);
                 Assert.Equal("1", form.Text("STATUS_BankNumberTextBox"));
 
