@@ -229,6 +229,9 @@ namespace My762SLDDTestGUI.Tests
                 form.Press("MEM_ReadFromSRAMButton");
                 Assert.True(form.Get<RadioButton>("MON_01RadioButton").Checked);
                 Assert.True(form.Get<RadioButton>("MON_GAControlRadioButton").Checked);
+                form.Check("MON_HWControlRadioButton");
+                form.Press("MON_SetControlButton");
+                Assert.Equal(0x01, Board.Memory[53]);
             }
         }
 
@@ -362,6 +365,7 @@ namespace My762SLDDTestGUI.Tests
                 Assert.Equal(0x51, Board.Memory[61]);
                 Assert.Equal("0x51", form.Text("COM_I2CAddressTextBox"));
                 Assert.Equal("Close I2C", form.Text("COM_I2CButton"));
+                Assert.EndsWith("Connected to 762 at I2C address 0x51.", ((StatusStrip)form.Get<Control>("StatusStrip762")).Items[0].Text);
                 Assert.Equal("81", form.Text("I2C_AddressTextBox"));
                 Assert.Empty(Window762.Dialogs);
             }
