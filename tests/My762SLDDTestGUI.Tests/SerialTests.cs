@@ -15,6 +15,7 @@ namespace My762SLDDTestGUI.Tests
     {
         static Process Line(string port, string program)
         {
+            File.Delete(port);
             Process socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + port + ",raw,echo=0 \"EXEC:" + program + "\"")
             {
                 UseShellExecute = false,
@@ -25,6 +26,13 @@ namespace My762SLDDTestGUI.Tests
                 Thread.Sleep(50);
             }
             return socat;
+        }
+
+        // SIGTERM, so that socat removes its link.
+        static void End(Process socat)
+        {
+            Process.Start("kill", socat.Id.ToString()).WaitForExit();
+            socat.WaitForExit();
         }
 
         static void OpenAsync(Form762 form, string port)
@@ -63,7 +71,7 @@ namespace My762SLDDTestGUI.Tests
                 }
                 finally
                 {
-                    socat.Kill();
+                    End(socat);
                 }
             }
         }
@@ -83,7 +91,7 @@ namespace My762SLDDTestGUI.Tests
                 }
                 finally
                 {
-                    socat.Kill();
+                    End(socat);
                 }
             }
         }
