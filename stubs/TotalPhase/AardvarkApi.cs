@@ -84,17 +84,24 @@ namespace TotalPhase
 			return (aardvark == openHandle) ? pullup_mask : AA_INVALID_HANDLE;
 		}
 
-		// Writes num_bytes to the slave; returns the I2C status, the count written in num_written.
-		public static int aa_i2c_write_ext(int aardvark, ushort slave_addr, AardvarkI2cFlags flags, ushort num_bytes, byte[] data_out, ref ushort num_written)
+		// An open handle on an attached adapter, and a board that answers at slave_addr.
+		static int BusStatus(int aardvark, ushort slave_addr)
 		{
-			num_written = 0;
 			if (!Attached || aardvark <= 0 || aardvark != openHandle)
 			{
 				return AA_INVALID_HANDLE;
 			}
-			if (slave_addr != Board.Address)
+			return (slave_addr == Board.Address) ? AA_I2C_STATUS_OK : AA_I2C_STATUS_SLA_NACK;
+		}
+
+		// Writes num_bytes to the slave; returns the I2C status, the count written in num_written.
+		public static int aa_i2c_write_ext(int aardvark, ushort slave_addr, AardvarkI2cFlags flags, ushort num_bytes, byte[] data_out, ref ushort num_written)
+		{
+			num_written = 0;
+			int status = BusStatus(aardvark, slave_addr);
+			if (status != AA_I2C_STATUS_OK)
 			{
-				return AA_I2C_STATUS_SLA_NACK;
+				return status;
 			}
 			reply = Board.Execute(data_out[0], data_out[1], data_out[2]);
 			num_written = num_bytes;
@@ -105,13 +112,10 @@ namespace TotalPhase
 		public static int aa_i2c_read_ext(int aardvark, ushort slave_addr, AardvarkI2cFlags flags, ushort num_bytes, byte[] data_in, ref ushort num_read)
 		{
 			num_read = 0;
-			if (!Attached || aardvark <= 0 || aardvark != openHandle)
+			int status = BusStatus(aardvark, slave_addr);
+			if (status != AA_I2C_STATUS_OK)
 			{
-				return AA_INVALID_HANDLE;
-			}
-			if (slave_addr != Board.Address)
-			{
-				return AA_I2C_STATUS_SLA_NACK;
+				return status;
 			}
 			num_read = (ushort)Math.Min(num_bytes, reply.Length);
 			Array.Copy(reply, data_in, num_read);
