@@ -64,14 +64,15 @@ namespace My762SLDDTestGUI.Tests
 
         public static void Press(this Form form, string name)
         {
-            form.Get<Control>(name).Focus();
-            if (form.Get<Control>(name) is Button)
+            Control control = form.Get<Control>(name);
+            control.Focus();
+            if (control is Button)
             {
-                form.Get<Button>(name).PerformClick();
+                ((Button)control).PerformClick();
             }
             else
             {
-                form.Get<Control>(name).GetType().GetMethod("OnClick", Private).Invoke(form.Get<Control>(name), new object[] { EventArgs.Empty });
+                control.GetType().GetMethod("OnClick", Private).Invoke(control, new object[] { EventArgs.Empty });
             }
             Application.DoEvents();
         }
