@@ -5,7 +5,8 @@
 set -e
 top=$(cd "$(dirname "$0")/.." && pwd)
 gcc -shared -fPIC -o "$top/stubs/ptyioctl/libptyioctl.so" "$top/stubs/ptyioctl/ptyioctl.c" -ldl
-dotnet build "$top/My762SLDDTestGUI.slnx" -nologo -v q
+dotnet build "$top/src/My762SLDDTestGUI/My762SLDDTestGUI.csproj" -nologo -v q
+dotnet build "$top/stubs/Serial762/Serial762.csproj" -nologo -v q
 cd "$top/stubs/Serial762/bin/Debug/net48"
 socat PTY,link=/dev/ttyUSB762,raw,echo=0 "EXEC:mono Serial762.exe" &
 trap 'kill $!' EXIT
