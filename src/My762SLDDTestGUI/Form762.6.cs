@@ -9,7 +9,8 @@ namespace My762SLDDTestGUI
 		/// <summary>
 		/// Sends SLDD_Message's command with its two bytes (the memory address and data, or the
 		/// bank for B) and reads the reply into it: over I2C when I2COpen, over AsyncSerial when
-		/// AsyncOpen. success is set only when ProcessResult passes both the write and the read.
+		/// AsyncOpen. success is set only when ProcessResult passes both the write and the read;
+		/// then MemoryMap takes the byte a W wrote or the bytes an R read.
 		/// </summary>
 		private void SendReceiveMessage()
 		{
@@ -43,7 +44,10 @@ namespace My762SLDDTestGUI
 					return;
 				}
 
-				// Byte by byte, until the reply is in or the port's read timeout passes.
+				// Byte by byte, until the reply is in or the port's read timeout passes. The count
+				// starts afresh, as a message may carry a reply from an exchange before.
+				SLDD_Message.numberOfBytesReceived = 0;
+				SLDD_Message.timeout = false;
 				while (SLDD_Message.numberOfBytesReceived < SLDD_Message.numberOfBytesToReceive)
 				{
 					try
@@ -100,7 +104,11 @@ namespace My762SLDDTestGUI
 			}
 			SLDD_Message.success = true;
 
-			if (SLDD_Message.commandToSend == 0x52) // R (read)
+			if (SLDD_Message.commandToSend == 0x57) // W (write), confirmed: MemoryMap follows the board
+			{
+				MemoryMap[SLDD_Message.memoryAddressToSend] = SLDD_Message.dataToSend;
+			}
+			else if (SLDD_Message.commandToSend == 0x52) // R (read)
 			{
 				// The 130-byte I2C read brings the map from its address on; a serial read one byte.
 				if (I2COpen == true)

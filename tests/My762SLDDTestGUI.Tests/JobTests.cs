@@ -306,7 +306,7 @@ namespace My762SLDDTestGUI.Tests
                 Assert.Equal(0x00, Board.Memory[123]);
                 Assert.True(form.Get<CheckBox>("STATUS_EnableCheckBox").Checked);
 
-                form.Press("MEM_ReadFromSRAMButton");
+                // The next Set on the byte, with no Read between, keeps the enable bit just set.
                 form.Check("EN_GAControlRadioButton");
                 form.Press("EN_SetControlButton");
                 Assert.Equal(0x02, Board.Memory[123]);

@@ -63,6 +63,14 @@ namespace My762SLDDTestGUI.Tests
                     form.Press("MEM_ReadFromSRAMButton");
                     Assert.Equal("70000", form.Text("TRIG_TriggerPeriodTextBox"));
 
+                    // A DAC Set sends its two value bytes on one message, each with its own reply.
+                    form.Check("ADJ_DAC3EnableCheckBox");
+                    form.Type("ADJ_DAC3ValueTextBox", "2.1");
+                    form.Press("ADJ_SetDAC3Button");
+                    form.Press("MEM_ReadFromSRAMButton");
+                    Assert.Empty(Window762.Dialogs);
+                    Assert.Equal("2.10", form.Text("ADJ_DAC3ValueTextBox"));
+
                     form.Press("COM_AsyncButton");
                     Assert.Equal("Open Async.", form.Text("COM_AsyncButton"));
                     Assert.False(form.Get<GroupBox>("MEM_MemoryControlGroupBox").Enabled);
