@@ -399,8 +399,8 @@ namespace SeedLaser
         {
             // Local variables
             byte[] temp = null;
-            // Only four bytes are read on little-endian hosts and the upper four are zeroed, so
-            // the result is always between 0 and 4294967295.
+            // Only four bytes are read and the upper four are zeroed, so the result is always
+            // between 0 and 4294967295.
             ValueType temp2 = 0L; //default value 
             // Start of function
 
@@ -423,8 +423,8 @@ namespace SeedLaser
             }
             else
             {
-                // Convert to an Int64
-                temp2 = BitConverter.ToInt64(MemoryMap, index);
+                // Convert the four bytes to an Int64
+                temp2 = (long)BitConverter.ToUInt32(MemoryMap, index);
             }
 
             return (temp2);

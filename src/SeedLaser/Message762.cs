@@ -107,6 +107,7 @@ namespace SeedLaser
             
             // Is the current message complete?
             if ( this.numberOfBytesReceived == this.numberOfBytesToReceive &&
+                this.numberOfBytesReceived >= 2 &&
                 this.dataIn[ this.numberOfBytesReceived - 2 ] == 0x0D )
             {
                 // Dont rewrite because you just finished reading
@@ -119,8 +120,7 @@ namespace SeedLaser
             }
 
             // Complete only when the expected count arrived and the second to last byte is 0x0D;
-            // with fewer than 2 bytes received the index falls outside the buffer and the read
-            // throws.
+            // with fewer than 2 bytes received there is no such byte, so it is not complete.
             return (status);
         }//public bool isMessageComplete()
 

@@ -46,6 +46,7 @@ namespace My762SLDDTestGUI.Tests
         public void AMessageIsCompleteOnlyWithAllBytesAndTheCRSecondToLast()
         {
             Message762 message = new Message762();
+            Assert.False(message.isMessageComplete());
             message.numberOfBytesToReceive = 7;
             message.numberOfBytesReceived = 7;
             message.dataIn[5] = 0x0D;
