@@ -20,7 +20,7 @@ namespace My762SLDDTestGUI
 	public partial class Form762 : System.Windows.Forms.Form 
 	{
 		/// <summary>
-		/// Each tick runs one step of a four-step cycle kept in DACCycle: minimum, half-span,
+		/// Each tick runs one step of a four-step cycle kept in DACCycle: minimum, midpoint,
 		/// maximum, then all outputs disabled. The step's values are loaded into the text boxes
 		/// first, and all eight set handlers then send them. Each case sets the next DACCycle
 		/// value, so the order of steps is fixed here.
@@ -69,104 +69,102 @@ namespace My762SLDDTestGUI
 					ADJ_DAC7EnableCheckBox.Checked = true;
 					ADJ_DAC8EnableCheckBox.Checked = true;
 			
+					// The cycle runs on raw values, so they are shown again if Show raw values was
+					// cleared since: the minimum and maximum texts are then whole numbers.
+					ADJ_ShowRawValuesCheckBox.Checked = true;
 					// The base radio button decides how the minimum and maximum texts are parsed.
 					// Switching base between ticks changes how the same digits are read.
 					if(BASE_HexRadioButton.Checked)
 					{
-						// Int32.Parse throws FormatException on empty or non-hex text and
-						// OverflowException on out-of-range text. Nothing here catches either, so
-						// the exception leaves the tick handler before DACCycle advances or any
-						// value is sent.
 						HexTemp = Int32.Parse(ADJ_DAC1MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
-						// This is the span from minimum to maximum, and half of it is what gets
-						// written. For example, a minimum of 0x10 and a maximum of 0x30 give a
-						// span of 0x20, and 0x10 is written. If the maximum is below the minimum,
-						// the result is negative.
+						// This is the span from minimum to maximum, and the minimum plus half of it
+						// is what gets written. For example, a minimum of 0x10 and a maximum of 0x30
+						// give a span of 0x20, and 0x20 is written. If the maximum is below the
+						// minimum, the span is negative.
 						DeltaV  = Int32.Parse(ADJ_DAC1MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - HexTemp; 
 						// Integer division truncates toward zero, so an odd span loses its half
 						// step: a span of 7 gives 3, and a span of -7 gives -3. The Math.Round
 						// below therefore never changes the value.
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						// ToString gives a decimal string here, which Form762_ChangeToHexHelper
 						// takes as input so that the box shows hex like its neighbours.
 						ADJ_DAC1ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV ), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC2MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC2MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC2ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC3MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC3MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC3ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC4MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC4MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC4ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString()); 
 						
 						HexTemp = Int32.Parse(ADJ_DAC5MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC5MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC5ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC6MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC6MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC6ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC7MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC7MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC7ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC8MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC8MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC8ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
 					}else{
-						// In decimal mode the same half-span is computed, and the same parse
-						// exceptions apply to empty or malformed text.
+						// In decimal mode the same midpoint is computed.
 						HexTemp = Int32.Parse(ADJ_DAC1MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC1MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						// The text is written back as decimal, matching the entry base.
 						ADJ_DAC1ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC2MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC2MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC2ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC3MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC3MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC3ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC4MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC4MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC4ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC5MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC5MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC5ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC6MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC6MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC6ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC7MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC7MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC7ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
 						
 						HexTemp = Int32.Parse(ADJ_DAC8MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC8MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - HexTemp; 
-						DeltaV /=2;
+						DeltaV = HexTemp + DeltaV / 2;
 						ADJ_DAC8ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
 					}
 					

@@ -180,14 +180,14 @@ namespace My762SLDDTestGUI
             if (currentString == "")
             {
                 // An empty box stays empty instead of being parsed, because parsing an empty
-                // string would throw.
+                // string would give 0.
                 return "";
             }
             else
             {
                 // Reads the box as hex, so "1F" becomes "31". Text that is not hex, such as a
-                // value containing '.', makes long.Parse throw a FormatException.
-                longTemp = long.Parse(currentString, System.Globalization.NumberStyles.HexNumber);
+                // value containing '.', reads as 0.
+                long.TryParse(currentString, System.Globalization.NumberStyles.HexNumber, null, out longTemp);
                 stringTemp = longTemp.ToString();
                 return stringTemp;
             }
@@ -251,15 +251,15 @@ namespace My762SLDDTestGUI
             if (currentString == "")
             {
                 // An empty box stays empty instead of being parsed, because parsing an empty
-                // string would throw.
+                // string would give 0.
                 return "";
             }
             else
             {
                 // Reads the box as decimal and writes it as upper-case hex, so 255 becomes "FF". A
                 // negative value is written as 16 hex digits of two's complement, so -1 becomes
-                // "FFFFFFFFFFFFFFFF".
-                longTemp = long.Parse(currentString, System.Globalization.NumberStyles.Integer);
+                // "FFFFFFFFFFFFFFFF". Text that is not decimal reads as 0.
+                long.TryParse(currentString, System.Globalization.NumberStyles.Integer, null, out longTemp);
                 // The hex is upper-cased to match the upper-casing that the key-press validators
                 // apply to typed letters.
                 return stringTemp = String.Format("{0:x}", longTemp).ToUpper();

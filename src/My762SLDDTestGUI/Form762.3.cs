@@ -93,7 +93,7 @@ namespace My762SLDDTestGUI
     /// <summary>
     /// Clamps a manual command byte to 0..255 and rewrites it in the current base. For example, 300
     /// entered in decimal becomes 255, and in hex mode it is shown as FF. An empty box is left as
-    /// it is.
+    /// it is, and text that is not a number in the base reads as 0.
     /// </summary>
     private void ValidateManualCommandParameters(object sender, System.EventArgs e)
     {
@@ -105,10 +105,10 @@ namespace My762SLDDTestGUI
       temp = 0;
 
       if (BASE_HexRadioButton.Checked == true)
-      { temp = Int32.Parse(((TextBox)sender).Text, System.Globalization.NumberStyles.HexNumber);
+      { Int32.TryParse(((TextBox)sender).Text, System.Globalization.NumberStyles.HexNumber, null, out temp);
       }
       else if (BASE_DecRadioButton.Checked == true)
-      { temp = Int32.Parse(((TextBox)sender).Text);
+      { Int32.TryParse(((TextBox)sender).Text, out temp);
       }
 
       if (temp < 0)
@@ -129,7 +129,7 @@ namespace My762SLDDTestGUI
     /// <summary>
     /// Same as the byte check, but the value is held in a long so that unsigned 32-bit values up to
     /// 4294967295 parse without overflow. Larger entries are clamped to that maximum, which hex
-    /// mode shows as FFFFFFFF.
+    /// mode shows as FFFFFFFF, and text that is not a number in the base reads as 0.
     /// </summary>
     private void ValidateTriggerSyncOptions(object sender, System.EventArgs e)
     {
@@ -141,10 +141,10 @@ namespace My762SLDDTestGUI
       temp = 0;
 
       if (BASE_HexRadioButton.Checked == true)
-      { temp = Int64.Parse(((TextBox)sender).Text, System.Globalization.NumberStyles.HexNumber);
+      { Int64.TryParse(((TextBox)sender).Text, System.Globalization.NumberStyles.HexNumber, null, out temp);
       }
       else if (BASE_DecRadioButton.Checked == true)
-      { temp = Int64.Parse(((TextBox)sender).Text);
+      { Int64.TryParse(((TextBox)sender).Text, out temp);
       }
 
       if (temp < 0)

@@ -9,6 +9,11 @@ namespace My762SLDDTestGUI
 
         private void MAN_SendCommandButton_Click(object sender, System.EventArgs e)
         {
+            // With no command in the box there is nothing to send.
+            if (this.MAN_1TextBox.Text.Equals(""))
+            {
+                return;
+            }
             SLDD_Message = new SeedLaser.Message762();
             byte data1 = 0;
             byte data2 = 0;
@@ -40,7 +45,7 @@ namespace My762SLDDTestGUI
             }
             // The first character of the command box is taken as an offset from 'L', so only 'B',
             // 'L', 'R', 'S', 'T' and 'W' build a real command, and those match codes 66, 76, 82, 83,
-            // 84 and 87. An empty box throws here, because Text[0] is read with no length check.
+            // 84 and 87.
             switch (MAN_1TextBox.Text[0] - 'L')
             {
                 case -10:
@@ -221,6 +226,7 @@ namespace My762SLDDTestGUI
             dacEnableCheckBox2[5] = ADJ_DAC6EnableCheckBox;
             dacEnableCheckBox2[6] = ADJ_DAC7EnableCheckBox;
             dacEnableCheckBox2[7] = ADJ_DAC8EnableCheckBox;
+            dacEnableCheckBox = dacEnableCheckBox2[dacNum - 1];
             if (dacEnableCheckBox2[dacNum - 1].Checked)
             {
                 // Bit (dacNum-1) is this DAC's enable bit. For example, DAC3 gives 2^2 = 4.
@@ -242,14 +248,14 @@ namespace My762SLDDTestGUI
                     {
                         // Raw entry is parsed as Int16. Hex text above 7FFF parses as negative and
                         // turns into a large ushort through the cast, while decimal text above
-                        // 32767 throws.
+                        // 32767 throws. A negative decimal entry counts as 0.
                         rawValue = (ushort)(Int16.Parse(dacValueTextBoxes[dacNum - 1].Text, System.Globalization.NumberStyles.HexNumber));
                     }
                     else
                     {
                         if (BASE_DecRadioButton.Checked)
                         {
-                            rawValue = (ushort)(Int16.Parse(dacValueTextBoxes[dacNum - 1].Text, System.Globalization.NumberStyles.Integer));
+                            rawValue = (ushort)Math.Max((short)0, Int16.Parse(dacValueTextBoxes[dacNum - 1].Text, System.Globalization.NumberStyles.Integer));
                         }
                     }
                 }
@@ -405,17 +411,16 @@ namespace My762SLDDTestGUI
                         else
                         {
                             // Example for DAC2: 300 * 200 / (600 / 4096) = 409,600,000 counts.
-                            // That is far beyond 16 bits, and the mask that follows keeps only the
-                            // low 16 bits of the result.
+                            // That is far beyond 16 bits, and is held to 65535 below.
                             dacValue = dacValue * divisionFactor;
                             dacValue = dacValue / (singleMax / dacValueShift);
                             dacValue = System.Math.Round(dacValue, 0);
                         }
                     }
 
-                    // A negative double cast to uint has no defined wrap, so only non-negative
-                    // counts keep their meaning through this mask.
-                    rawValue = (ushort)((uint)dacValue & 0xFFFF);
+                    // A count below 0 or above 16 bits is held to the nearest end first, so the
+                    // clamp that follows writes the DAC's limit.
+                    rawValue = (ushort)Math.Max(0, Math.Min(0xFFFF, dacValue));
                 }
                 // Whatever the entry path, the count is clamped to the per-DAC limits in Memory
                 // before it is written.
@@ -470,9 +475,7 @@ namespace My762SLDDTestGUI
             else
             {
                 byte number2;
-                // On failure, the checkbox of the DAC that took the value path is flipped back.
-                // That box is assigned only in the engineering-unit branch, so in the raw or
-                // disable paths a fresh CheckBox is toggled instead.
+                // On failure, this DAC's enable checkbox is flipped back.
                 number2 = ((((dacEnableCheckBox.Checked) == false)) ? ((byte)1) : ((byte)0));
                 dacEnableCheckBox.Checked = ((number2 != 0) ? true : false);
             }
@@ -755,7 +758,7 @@ namespace My762SLDDTestGUI
             }
             else
             {
-                tempInt = Int32.Parse(this.TRIG_TriggerPulsewidthTextBox.Text, System.Globalization.NumberStyles.Integer);
+                tempInt = (int)UInt32.Parse(this.TRIG_TriggerPulsewidthTextBox.Text, System.Globalization.NumberStyles.Integer);
             }
 
             // Timing values are written big-endian, four bytes from the base address upward. The
@@ -791,7 +794,7 @@ namespace My762SLDDTestGUI
             }
             else
             {
-                tempInt = Int32.Parse(this.TRIG_TriggerDelayTextBox.Text, System.Globalization.NumberStyles.Integer);
+                tempInt = (int)UInt32.Parse(this.TRIG_TriggerDelayTextBox.Text, System.Globalization.NumberStyles.Integer);
             }
 
             delay_array = new byte[4];
@@ -822,7 +825,7 @@ namespace My762SLDDTestGUI
             }
             else
             {
-                tempInt = Int32.Parse(this.TRIG_TriggerPeriodTextBox.Text, System.Globalization.NumberStyles.Integer);
+                tempInt = (int)UInt32.Parse(this.TRIG_TriggerPeriodTextBox.Text, System.Globalization.NumberStyles.Integer);
             }
 
             period_array = new byte[4];
@@ -852,7 +855,7 @@ namespace My762SLDDTestGUI
             }
             else
             {
-                tempInt = Int32.Parse(this.AMP1_PulsewidthTextBox.Text, System.Globalization.NumberStyles.Integer);
+                tempInt = (int)UInt32.Parse(this.AMP1_PulsewidthTextBox.Text, System.Globalization.NumberStyles.Integer);
             }
 
             pulsewidth_array = new byte[5];
@@ -887,7 +890,7 @@ namespace My762SLDDTestGUI
             }
             else
             {
-                tempInt = Int32.Parse(this.AMP1_DelayTextBox.Text, System.Globalization.NumberStyles.Integer);
+                tempInt = (int)UInt32.Parse(this.AMP1_DelayTextBox.Text, System.Globalization.NumberStyles.Integer);
             }
 
             delay_array = new byte[4];
@@ -916,7 +919,7 @@ namespace My762SLDDTestGUI
             }
             else
             {
-                tempInt = Int32.Parse(this.AMP2_PulsewidthTextBox.Text, System.Globalization.NumberStyles.Integer);
+                tempInt = (int)UInt32.Parse(this.AMP2_PulsewidthTextBox.Text, System.Globalization.NumberStyles.Integer);
             }
 
             pulsewidth_array = new byte[5];
@@ -949,7 +952,7 @@ namespace My762SLDDTestGUI
             }
             else
             {
-                tempInt = Int32.Parse(this.AMP2_DelayTextBox.Text, System.Globalization.NumberStyles.Integer);
+                tempInt = (int)UInt32.Parse(this.AMP2_DelayTextBox.Text, System.Globalization.NumberStyles.Integer);
             }
 
             delay_array = new byte[4];

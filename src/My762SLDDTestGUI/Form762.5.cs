@@ -61,8 +61,11 @@ namespace My762SLDDTestGUI
 			if (comPortArray.Length > 0)
 			{
 				COM_CommunicationOptionsGroupBox.Enabled = true;
-				// Selection is reset to the first item on every tick while any port exists.
-				COM_COMPortComboBox.SelectedIndex = 0;
+				// The first item is selected while none is, so a port the user picked stays picked.
+				if (COM_COMPortComboBox.SelectedIndex == -1)
+				{
+					COM_COMPortComboBox.SelectedIndex = 0;
+				}
 			}
 		}
 
@@ -156,8 +159,8 @@ namespace My762SLDDTestGUI
 		private void WaitUntilReady()
 		{
 			UpdateUI = false;
-			// This loop has no timeout or retry limit. If the board never reports ready, the UI
-			// thread blocks indefinitely.
+			// The board is polled until it reports ready, or until an exchange fails (an error box
+			// has then been shown), so a board that stops answering does not hold the UI thread.
 			do
 			{
 				//Wait until ready
@@ -165,9 +168,13 @@ namespace My762SLDDTestGUI
 				SLDD_Message.commandToSend = 84;
 				SendReceiveMessage();
 			}
-			while (!SLDD_Message.ready);
+			while (!SLDD_Message.ready && SLDD_Message.success);
 			UpdateUI = true;
-			UpdateStatusControls();
+			// A failed exchange brought no status word to show.
+			if (SLDD_Message.success)
+			{
+				UpdateStatusControls();
+			}
 		}
 
 		public byte ASCIItoHex(byte character)
@@ -427,6 +434,10 @@ namespace My762SLDDTestGUI
 			}
 			catch (Exception e1)
 			{
+				if (sr != null)
+				{
+					sr.Close();
+				}
 				// Any failure, whether missing file, short file or parse error, replaces the whole
 				// table with the defaults. The defaults are written over any rows already read.
 				e1.ToString();

@@ -37,14 +37,18 @@ namespace My762SLDDTestGUI
 
 		}
 		/// <summary>
-		/// Cancelling the close keeps the instance alive so it can be shown again; the window is
-		/// only hidden, never disposed, by the close box.
+		/// Cancelling the user's close keeps the instance alive so it can be shown again; the window
+		/// is only hidden, never disposed, by the close box. Any other close (application exit,
+		/// owner closing, shutdown) goes ahead.
 		/// </summary>
 		private void FormMaintenance_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			//Just hide the form.
-			e.Cancel = true;
-			this.Visible = false;
+			if (e.CloseReason == CloseReason.UserClosing)
+			{
+				//Just hide the form.
+				e.Cancel = true;
+				this.Visible = false;
+			}
 		}
 
 		public void DisableGroupBoxes()

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Stubs;
 using TotalPhase;
@@ -42,6 +43,13 @@ namespace My762SLDDTestGUI.Tests
                 Assert.Equal("33", form.Text("TRIG_TriggerPeriodTextBox"));
                 Assert.Equal("3", form.Text("STATUS_BankNumberTextBox"));
                 Assert.Empty(Window762.Dialogs);
+
+                // A board that no longer answers: the bank change shows the error and stops waiting.
+                Board.Address = 0x51;
+                form.Get<ComboBox>("MEM_BankNumberComboBox").SelectedIndex = 1;
+                Application.DoEvents();
+                Assert.Equal("Aardvark I2C Error - Writing Message / Command", Window762.Dialogs[0]);
+                Assert.Equal("3", form.Text("STATUS_BankNumberTextBox"));
             }
         }
 
@@ -114,6 +122,7 @@ namespace My762SLDDTestGUI.Tests
                 form.Press("MAN_ClearButton");
                 Assert.Equal("", form.Text("MAN_1TextBox") + form.Text("MAN_2TextBox") + form.Text("MAN_3TextBox"));
                 Assert.Equal("1: Command (W, R, L, S, T, B)", form.Text("MAN_1DescriptionLabel"));
+                form.Press("MAN_SendCommandButton");
                 Assert.Empty(Window762.Dialogs);
             }
         }
@@ -146,6 +155,10 @@ namespace My762SLDDTestGUI.Tests
                 Assert.Equal(0x02, Board.Memory[49]);
 
                 form.Type("ADJ_DAC2ValueTextBox", "3");
+                form.Press("ADJ_SetDAC2Button");
+                Assert.Equal(0x0FFF, Window762.Word(34));
+                // 96 is 131072 counts, past 16 bits: the maximum is written, not the low bits.
+                form.Type("ADJ_DAC2ValueTextBox", "96");
                 form.Press("ADJ_SetDAC2Button");
                 Assert.Equal(0x0FFF, Window762.Word(34));
 
@@ -253,9 +266,9 @@ namespace My762SLDDTestGUI.Tests
                 form.Type("TRIG_TriggerDelayTextBox", "2500");
                 form.Press("TRIG_SetDelayButton");
                 Assert.Equal(2500, Window762.Long(0x40));
-                form.Type("TRIG_TriggerPeriodTextBox", "70000");
+                form.Type("TRIG_TriggerPeriodTextBox", "3000000000");
                 form.Press("TRIG_SetPeriodButton");
-                Assert.Equal(70000, Window762.Long(0x4C));
+                Assert.Equal(3000000000, Window762.Long(0x4C));
 
                 form.Check("TRIG_UsePulseGenRadioButton");
                 form.Press("MEM_ReadFromSRAMButton");
@@ -410,6 +423,15 @@ namespace My762SLDDTestGUI.Tests
                 Assert.True(form.Maintenance().Left >= form.Right);
                 form.Key(Keys.F12);
                 Assert.False(form.Maintenance().Visible);
+
+                // The close box only hides it; an application exit is not held up by it.
+                MethodInfo closing = typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance);
+                FormClosingEventArgs user = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                FormClosingEventArgs exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                closing.Invoke(form.Maintenance(), new object[] { user });
+                closing.Invoke(form.Maintenance(), new object[] { exit });
+                Assert.True(user.Cancel);
+                Assert.False(exit.Cancel);
             }
         }
 
@@ -448,15 +470,22 @@ namespace My762SLDDTestGUI.Tests
         {
             using (Form762 form = Window762.StartOpen())
             {
+                // DAC1's minimum is 0x10, in hex.
+                Board.Memory[1] = 0x10;
+                form.Press("MEM_ReadFromSRAMButton");
+                form.Key(Keys.F5);
                 form.Key(Keys.F12);
                 form.Maintenance().Press("MAINT_DACsCycleButton");
                 Assert.Equal("Stop DAC Cycle", form.Maintenance().Text("MAINT_DACsCycleButton"));
                 Assert.True(form.Get<CheckBox>("ADJ_ShowRawValuesCheckBox").Checked);
                 Assert.Equal(0xFF, Board.Memory[49]);
+                Assert.Equal(0x10, Window762.Word(32));
                 Assert.Equal(0, Window762.Word(46));
 
+                // Midway between minimum and maximum, even with the raw values cleared meanwhile.
+                form.Check("ADJ_ShowRawValuesCheckBox", false);
                 form.Tick("DACCycleTimer");
-                Assert.Equal(0x07FF, Window762.Word(32));
+                Assert.Equal(0x10 + ((0x0FFF - 0x10) / 2), Window762.Word(32));
                 Assert.Equal(0x07FF, Window762.Word(46));
                 form.Tick("DACCycleTimer");
                 Assert.Equal(0x0FFF, Window762.Word(40));

@@ -93,6 +93,11 @@ namespace My762SLDDTestGUI.Tests
                 Assert.Equal("4294967295", form.Text("TRIG_TriggerDelayTextBox"));
                 form.Type("I2C_AddressTextBox", "");
                 Assert.Equal("", form.Text("I2C_AddressTextBox"));
+                // Hex digits and '.' get past the key filter in decimal: not a number, so 0.
+                form.Type("MAN_3TextBox", "A");
+                Assert.Equal("0", form.Text("MAN_3TextBox"));
+                form.Type("TRIG_TriggerPeriodTextBox", "1.5");
+                Assert.Equal("0", form.Text("TRIG_TriggerPeriodTextBox"));
 
                 form.Check("BASE_HexRadioButton");
                 form.Type("MAN_3TextBox", "1ff");
@@ -157,6 +162,7 @@ namespace My762SLDDTestGUI.Tests
                 Assert.Equal("FF", form.Call("Form762_ChangeToHexHelper", "255"));
                 Assert.Equal("FFFFFFFFFFFFFFFF", form.Call("Form762_ChangeToHexHelper", "-1"));
                 Assert.Equal("", form.Call("Form762_ChangeToHexHelper", ""));
+                Assert.Equal("0", form.Call("Form762_ChangeToHexHelper", "1.5"));
                 Assert.Equal("31", form.Call("Form762_ChangeToDecimalHelper", "1F"));
                 Assert.Equal("", form.Call("Form762_ChangeToDecimalHelper", ""));
                 Assert.Equal((byte)'f', form.Call("HexToASCII", (byte)15));

@@ -50,6 +50,13 @@ namespace My762SLDDTestGUI.Tests
             {
                 try
                 {
+                    // A port picked stays picked while the finder ticks on.
+                    ComboBox ports = form.Get<ComboBox>("COM_COMPortComboBox");
+                    form.Tick("COMPortFinderTimer");
+                    ports.SelectedIndex = ports.Items.Count - 1;
+                    form.Tick("COMPortFinderTimer");
+                    Assert.Equal(ports.Items.Count - 1, ports.SelectedIndex);
+
                     OpenAsync(form, "/dev/ttyUSB763");
                     Assert.Empty(Window762.Dialogs);
                     Assert.Equal("Close Async.", form.Text("COM_AsyncButton"));
