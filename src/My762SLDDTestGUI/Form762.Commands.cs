@@ -269,7 +269,7 @@ namespace My762SLDDTestGUI
                     // 4096 is the full scale of the count. The usual case turns a value into
                     // counts as value * divisionFactor * 4096 / singleMax.
                     dacValueShift = 4096;
-                    if (dacNum == 1)
+                    if (dacNum == DAC1)
                     {
                         singleMax = 1.25;
                         multiplyFactor = 0;
@@ -309,7 +309,7 @@ namespace My762SLDDTestGUI
                     }
                     else
                     {
-                        if (dacNum == 2)
+                        if (dacNum == DAC2)
                         {
                             singleMax = 600;
                             multiplyFactor = 0;
@@ -319,7 +319,7 @@ namespace My762SLDDTestGUI
                         }
                         else
                         {
-                            if (dacNum == 3)
+                            if (dacNum == DAC3)
                             {
                                 singleMax = 1.05;
                                 multiplyFactor = 0;
@@ -329,7 +329,7 @@ namespace My762SLDDTestGUI
                             }
                             else
                             {
-                                if (dacNum == 4)
+                                if (dacNum == DAC4)
                                 {
                                     singleMax = 1.5;
                                     multiplyFactor = 0;
@@ -339,7 +339,7 @@ namespace My762SLDDTestGUI
                                 }
                                 else
                                 {
-                                    if (dacNum == 5)
+                                    if (dacNum == DAC5)
                                     {
                                         singleMax = 1.25;
                                         multiplyFactor = 0;
@@ -349,7 +349,7 @@ namespace My762SLDDTestGUI
                                     }
                                     else
                                     {
-                                        if (dacNum == 6)
+                                        if (dacNum == DAC6)
                                         {
                                             singleMax = 362;
                                             multiplyFactor = 0;
@@ -359,7 +359,7 @@ namespace My762SLDDTestGUI
                                         }
                                         else
                                         {
-                                            if (dacNum == 7)
+                                            if (dacNum == DAC7)
                                             {
                                                 // DAC7 sets no divisionFactor, because it uses its
                                                 // own linear formula further down.
@@ -370,7 +370,7 @@ namespace My762SLDDTestGUI
                                             }
                                             else
                                             {
-                                                if (dacNum == 8)
+                                                if (dacNum == DAC8)
                                                 {
                                                     singleMax = 4.63;
                                                     multiplyFactor = 0;
@@ -391,7 +391,7 @@ namespace My762SLDDTestGUI
                     // treats that resistance as the lower leg of a divider with 10000, scales it
                     // by singleMax, and converts the result to counts. For example, R = 10000
                     // gives 0.75, then 0.75 / (1.5 / 4096) = 2048.
-                    if (dacNum == 4)
+                    if (dacNum == DAC4)
                     {
                         dacValue = GetCalculatedResistanceFromTemp(dacValue);
                         dacValue = singleMax * (dacValue / (10000 + dacValue));
@@ -400,7 +400,7 @@ namespace My762SLDDTestGUI
                     }
                     else
                     {
-                        if (dacNum == 7)
+                        if (dacNum == DAC7)
                         {
                             // DAC7 falls as the entered value rises. For example, 286.8 gives 0,
                             // and 286.8 - 545 * 1.25 or below gives a negative count.

@@ -35,7 +35,7 @@ namespace My762SLDDTestGUI
 			{
 				// Every enable box is ticked before the values change, so the send that follows
 				// goes out with all outputs enabled.
-				case 1:
+				case MIN:
 					ADJ_DACAllEnableCheckBox.Checked = true;
 					ADJ_DAC1EnableCheckBox.Checked = true;
 					ADJ_DAC2EnableCheckBox.Checked = true;
@@ -55,10 +55,10 @@ namespace My762SLDDTestGUI
 					ADJ_DAC7ValueTextBox.Text = ADJ_DAC7MinimumTextBox.Text;
 					ADJ_DAC8ValueTextBox.Text = ADJ_DAC8MinimumTextBox.Text;
 			
-					DACCycle = 2;
+					DACCycle = NOM;
 					break;
 			
-				case 2:
+				case NOM:
 					ADJ_DACAllEnableCheckBox.Checked = true;
 					ADJ_DAC1EnableCheckBox.Checked = true;
 					ADJ_DAC2EnableCheckBox.Checked = true;
@@ -168,11 +168,11 @@ namespace My762SLDDTestGUI
 						ADJ_DAC8ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
 					}
 					
-					DACCycle = 3;
+					DACCycle = MAX;
 					break;
 			
 				// The maximum texts are copied unparsed, so no exception can come from this step.
-				case 3:
+				case MAX:
 					ADJ_DACAllEnableCheckBox.Checked = true;
 					ADJ_DAC1EnableCheckBox.Checked = true;
 					ADJ_DAC2EnableCheckBox.Checked = true;
@@ -192,13 +192,13 @@ namespace My762SLDDTestGUI
 					ADJ_DAC7ValueTextBox.Text = ADJ_DAC7MaximumTextBox.Text;
 					ADJ_DAC8ValueTextBox.Text = ADJ_DAC8MaximumTextBox.Text;
 			
-					DACCycle = 4;
+					DACCycle = OFF;
 					break;
 
-				// Any DACCycle value other than 1 to 3, including an uninitialised 0, lands here.
+				// Any DACCycle value other than MIN to MAX, including an uninitialised 0, lands here.
 				// It switches every output off and restarts the cycle at 1.
 				default:
-				case 4:
+				case OFF:
 					ADJ_DACAllEnableCheckBox.Checked = false;
 					ADJ_DAC1EnableCheckBox.Checked = false;
 					ADJ_DAC2EnableCheckBox.Checked = false;
@@ -208,7 +208,7 @@ namespace My762SLDDTestGUI
 					ADJ_DAC6EnableCheckBox.Checked = false;
 					ADJ_DAC7EnableCheckBox.Checked = false;
 					ADJ_DAC8EnableCheckBox.Checked = false;
-					DACCycle = 1;
+					DACCycle = MIN;
 					break;
 			}
 			// UpdateUI stays false for the first seven sends and is set true only before the

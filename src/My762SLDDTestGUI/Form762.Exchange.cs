@@ -39,7 +39,7 @@ namespace My762SLDDTestGUI
 				SLDD_Message.numberOfBytesToReceive = 7;
 				AsyncSerial.Write(SLDD_Message.dataOut, 0, SLDD_Message.numberOfBytesToSend);
 				SLDD_Message.numberOfBytesSent = SLDD_Message.numberOfBytesToSend;
-				if (!ProcessResult(0))
+				if (!ProcessResult(WRITE))
 				{
 					return;
 				}
@@ -81,7 +81,7 @@ namespace My762SLDDTestGUI
 				}
 				SLDD_Message.messageResult = AardvarkApi.aa_i2c_write_ext(I2CDevice, SLDD_Message.addressI2C, SLDD_Message.flags,
 					SLDD_Message.numberOfBytesToSend, SLDD_Message.dataOut, ref SLDD_Message.numberOfBytesSent);
-				if (!ProcessResult(0))
+				if (!ProcessResult(WRITE))
 				{
 					return;
 				}
@@ -98,7 +98,7 @@ namespace My762SLDDTestGUI
 			SLDD_Message.dataReceived = SLDD_Message.dataIn[2];
 			SLDD_Message.statusRead = (UInt16)((SLDD_Message.dataIn[1] << 8) | SLDD_Message.dataIn[2]);
 			SLDD_Message.memoryBankReceived = SLDD_Message.statusRead;
-			if (!ProcessResult(1))
+			if (!ProcessResult(READ))
 			{
 				return;
 			}

@@ -703,7 +703,7 @@ namespace My762SLDDTestGUI
 
 			labelValue = 0;
 			
-			if(DACNumber == 4)
+			if(DACNumber == DAC4)
 			{
 				labelValue = (double)rawDACValue;
 				labelValue = (top) * (labelValue/divisor);
@@ -711,7 +711,7 @@ namespace My762SLDDTestGUI
 				labelValue = 10000 * labelValue / (top - labelValue);	//TEC Resistor Val
 				labelValue = GetTempFromQuantizedResistance(labelValue);
 			}
-			else if(DACNumber == 7)
+			else if(DACNumber == DAC7)
 			{
 				labelValue = (double)rawDACValue;
 				//Voltage = top of scale * reading / overall resolution
@@ -726,7 +726,7 @@ namespace My762SLDDTestGUI
 				labelValue = labelValue / meterCalc;
 			}
 			labelString = "";
-			if((DACNumber == 4) || (DACNumber == 1))
+			if((DACNumber == DAC4) || (DACNumber == DAC1))
 				labelString = string.Format("{0:f1}", labelValue);
 			else
 				labelString = string.Format("{0:f2}", labelValue);
@@ -883,7 +883,7 @@ namespace My762SLDDTestGUI
 				CycleDACs = true;
 				DACCycleTimer.Enabled = true;
 
-				DACCycle = 1;
+				DACCycle = MIN;
 				ADJ_DAC1EnableCheckBox.Checked = true;
 				ADJ_DAC2EnableCheckBox.Checked = true;
 				ADJ_DAC3EnableCheckBox.Checked = true;

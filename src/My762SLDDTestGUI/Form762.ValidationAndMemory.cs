@@ -203,7 +203,7 @@ namespace My762SLDDTestGUI
 
     /// <summary>
     /// Checks an Aardvark status code and one byte count. It returns true only when the result is 0
-    /// and the expected and actual counts match. Type 0 words the count error as a write and type 1
+    /// and the expected and actual counts match. WRITE words the count error as a write and READ
     /// as a read. With any other type, a count mismatch still returns false, but no message is
     /// shown.
     /// </summary>
@@ -307,7 +307,7 @@ namespace My762SLDDTestGUI
 
       if (expectedBytes != actualBytes)
       {
-        if (type == 0)
+        if (type == WRITE)
         {
           MessageBox.Show("There was an error sending the message -- wrong number of bytes written.\n" +
             "Expected number of bytes written = " + expectedBytes.ToString() + "\n" +
@@ -317,7 +317,7 @@ namespace My762SLDDTestGUI
             "Aardvark I2C Error - Writing Message / Command",
             MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
-        else if (type == 1)
+        else if (type == READ)
         {
           MessageBox.Show("There was an error sending the message -- wrong number of bytes read.\n" +
             "Expected number of bytes read = " + expectedBytes.ToString() + "\n" +
@@ -333,7 +333,7 @@ namespace My762SLDDTestGUI
     }
 
     /// <summary>
-    /// Checks the message just exchanged. Type 0 checks the write and type 1 checks the read. It
+    /// Checks the message just exchanged. Type WRITE checks the write and READ checks the read. It
     /// returns false at the first problem found, after showing one error box for it. With any other
     /// type, expectedBytes stays 1 and actualBytes stays 0, so the byte-count check fails on either
     /// link.
@@ -346,12 +346,12 @@ namespace My762SLDDTestGUI
       int actualBytes = 0;
 
 
-      if (type == 0)
+      if (type == WRITE)
       {
         expectedBytes = SLDD_Message.numberOfBytesToSend;
         actualBytes = SLDD_Message.numberOfBytesSent;
       }
-      else if (type == 1)
+      else if (type == READ)
       {
         expectedBytes = SLDD_Message.numberOfBytesToReceive;
         actualBytes = SLDD_Message.numberOfBytesReceived;
@@ -363,7 +363,7 @@ namespace My762SLDDTestGUI
       {
         if (expectedBytes != actualBytes)
         {
-          if (type == 0)
+          if (type == WRITE)
           {
             MessageBox.Show("There was an error sending the message -- incorrect number of bytes written.\n" +
               "Expected number of bytes written = " + expectedBytes.ToString() + "\n" +
@@ -373,7 +373,7 @@ namespace My762SLDDTestGUI
               "Asynchronous Serial Error - Writing Message / Command",
               MessageBoxButtons.OK, MessageBoxIcon.Error);
           }
-          else if (type == 1)
+          else if (type == READ)
           {
             MessageBox.Show("There was an error sending the message -- incorrect number of bytes read.\n" +
               "Expected number of bytes read = " + expectedBytes.ToString() + "\n" +
@@ -386,7 +386,7 @@ namespace My762SLDDTestGUI
           return (false);
         }
 
-        if (type == 1)
+        if (type == READ)
         {
           // A reply is checked on three counts: the command, the memory address and, for writes,
           // the data. All three are checked before returning, so one reply can raise up to three
@@ -576,7 +576,7 @@ namespace My762SLDDTestGUI
         // those fields may not have been filled in.
         if (expectedBytes != actualBytes)
         {
-          if (type == 0)
+          if (type == WRITE)
           {
             MessageBox.Show("There was an error sending the message -- incorrect number of bytes written.\n" +
               "Expected number of bytes written = " + expectedBytes.ToString() + "\n" +
@@ -586,7 +586,7 @@ namespace My762SLDDTestGUI
               "Aardvark I2C Error - Writing Message / Command",
               MessageBoxButtons.OK, MessageBoxIcon.Error);
           }
-          else if (type == 1)
+          else if (type == READ)
           {
             MessageBox.Show("There was an error sending the message -- incorrect number of bytes read.\n" +
               "Expected number of bytes read = " + expectedBytes.ToString() + "\n" +
@@ -599,7 +599,7 @@ namespace My762SLDDTestGUI
           return (false);
         }
 
-        if (type == 1)
+        if (type == READ)
         {
           bool BadCommand = false;
           byte Check = SLDD_Message.commandRead;

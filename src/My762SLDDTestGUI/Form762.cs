@@ -339,21 +339,21 @@ namespace My762SLDDTestGUI
 
         private bool CycleDACs = false;                                             // Flag used for the test of DAC output.
         /// <summary>
-        /// Starts at 1 so that the first step of the test matches DAC1. Resetting the test should
-        /// restore it to 1, not 0.
+        /// The step of the DAC output test that the next tick runs, MIN to OFF below; a new test
+        /// starts at MIN.
         /// </summary>
-        private int DACCycle = 1;                                                   // Counter for DAC output test.
+        private int DACCycle = MIN;                                                 // Counter for DAC output test.
         #endregion
 
         #region Adjustment Variables
         /// <summary>
-        /// Level selectors start at 1, so 0 is never a valid level. OFF is kept separate from MIN,
-        /// so a minimum level is not the same as switching the output off.
+        /// The steps of the DAC output test. They start at 1, so 0 is never a valid step. OFF is
+        /// kept separate from MIN, so a minimum level is not the same as switching the output off.
         /// </summary>
-        private static int MIN    = 1;
-        private static int NOM    = 2;
-        private static int MAX    = 3;
-        private static int OFF    = 4;
+        private const int MIN    = 1;
+        private const int NOM    = 2;
+        private const int MAX    = 3;
+        private const int OFF    = 4;
 
         /// <summary>
         /// DAC numbers are one-based, matching the ADJ_DACn control names. Code that indexes
