@@ -95,24 +95,24 @@ namespace My762SLDDTestGUI
             UpdateUI = true;
             if (SLDD_Message.messageResult == 0)
             {
-                byte status2;
-                byte status1;
+                byte statusHighByte;
+                byte statusLowByte;
                 // The reply is dispatched on the command code that was sent, minus 'L' (76). So
                 // code 82 lands on case 6 and code 84 lands on case 8, mirroring the first switch.
                 switch (SLDD_Message.commandToSend - 'L')
                 {
                     case 0:
-                        status2 = (byte)((SLDD_Message.statusRead >> 8) & 0xFF);
-                        status1 = (byte)(SLDD_Message.statusRead & 0xFF);
+                        statusHighByte = (byte)((SLDD_Message.statusRead >> 8) & 0xFF);
+                        statusLowByte = (byte)(SLDD_Message.statusRead & 0xFF);
                         if (this.BASE_HexRadioButton.Checked)
                         {
-                            MAN_2TextBox.Text = Form762_ChangeToHexHelper(status2.ToString());
-                            MAN_3TextBox.Text = Form762_ChangeToHexHelper(status1.ToString());
+                            MAN_2TextBox.Text = Form762_ChangeToHexHelper(statusHighByte.ToString());
+                            MAN_3TextBox.Text = Form762_ChangeToHexHelper(statusLowByte.ToString());
                         }
                         else
                         {
-                            MAN_2TextBox.Text = status2.ToString();
-                            MAN_3TextBox.Text = status1.ToString();
+                            MAN_2TextBox.Text = statusHighByte.ToString();
+                            MAN_3TextBox.Text = statusLowByte.ToString();
                         }
 
                         break;
@@ -138,32 +138,32 @@ namespace My762SLDDTestGUI
 
                         break;
                     case 7:
-                        status2 = (byte)((SLDD_Message.statusRead >> 8) & 0xFF);
-                        status1 = (byte)(SLDD_Message.statusRead & 0xFF);
+                        statusHighByte = (byte)((SLDD_Message.statusRead >> 8) & 0xFF);
+                        statusLowByte = (byte)(SLDD_Message.statusRead & 0xFF);
                         if (this.BASE_HexRadioButton.Checked)
                         {
-                            MAN_2TextBox.Text = Form762_ChangeToHexHelper(status2.ToString());
-                            MAN_3TextBox.Text = Form762_ChangeToHexHelper(status1.ToString());
+                            MAN_2TextBox.Text = Form762_ChangeToHexHelper(statusHighByte.ToString());
+                            MAN_3TextBox.Text = Form762_ChangeToHexHelper(statusLowByte.ToString());
                         }
                         else
                         {
-                            MAN_2TextBox.Text = status2.ToString();
-                            MAN_3TextBox.Text = status1.ToString();
+                            MAN_2TextBox.Text = statusHighByte.ToString();
+                            MAN_3TextBox.Text = statusLowByte.ToString();
                         }
 
                         break;
                     case 8:
-                        status2 = (byte)((SLDD_Message.statusRead >> 8) & 0xFF);
-                        status1 = (byte)(SLDD_Message.statusRead & 0xFF);
+                        statusHighByte = (byte)((SLDD_Message.statusRead >> 8) & 0xFF);
+                        statusLowByte = (byte)(SLDD_Message.statusRead & 0xFF);
                         if (this.BASE_HexRadioButton.Checked)
                         {
-                            MAN_2TextBox.Text = Form762_ChangeToHexHelper(status2.ToString());
-                            MAN_3TextBox.Text = Form762_ChangeToHexHelper(status1.ToString());
+                            MAN_2TextBox.Text = Form762_ChangeToHexHelper(statusHighByte.ToString());
+                            MAN_3TextBox.Text = Form762_ChangeToHexHelper(statusLowByte.ToString());
                         }
                         else
                         {
-                            MAN_2TextBox.Text = status2.ToString();
-                            MAN_3TextBox.Text = status1.ToString();
+                            MAN_2TextBox.Text = statusHighByte.ToString();
+                            MAN_3TextBox.Text = statusLowByte.ToString();
                         }
 
                         break;
@@ -189,16 +189,16 @@ namespace My762SLDDTestGUI
 
         private void DACSetButton_Click(object sender, System.EventArgs e)
         {
-            double value1;
+            double enteredValue;
             double singleMax;
             System.Windows.Forms.TextBox[] dacValueTextBoxes;
             System.Windows.Forms.CheckBox dacEnableCheckBox;
-            System.Windows.Forms.CheckBox[] dacEnableCheckBox2;
-            double multiplyFactor, divisionFactor, dacValue, dacValueShift;
+            System.Windows.Forms.CheckBox[] dacEnableCheckBoxes;
+            double multiplyFactor, divisionFactor, dacValue, dacFullScale;
             ushort rawValue;
             byte dacEnableRead;
             dacEnableCheckBox = null;
-            dacEnableCheckBox2 = null;
+            dacEnableCheckBoxes = null;
             dacValueTextBoxes = null;
             // The DAC number is taken from the eleventh character of the sender's name. Button
             // names must keep that digit at index 10 (for example ADJ_SetDAC3Button gives 3), and
@@ -217,17 +217,17 @@ namespace My762SLDDTestGUI
             UpdateUI = false;
             SendReceiveMessage();
             dacEnableRead = SLDD_Message.dataReceived;
-            dacEnableCheckBox2 = new CheckBox[8];
-            dacEnableCheckBox2[0] = ADJ_DAC1EnableCheckBox;
-            dacEnableCheckBox2[1] = ADJ_DAC2EnableCheckBox;
-            dacEnableCheckBox2[2] = ADJ_DAC3EnableCheckBox;
-            dacEnableCheckBox2[3] = ADJ_DAC4EnableCheckBox;
-            dacEnableCheckBox2[4] = ADJ_DAC5EnableCheckBox;
-            dacEnableCheckBox2[5] = ADJ_DAC6EnableCheckBox;
-            dacEnableCheckBox2[6] = ADJ_DAC7EnableCheckBox;
-            dacEnableCheckBox2[7] = ADJ_DAC8EnableCheckBox;
-            dacEnableCheckBox = dacEnableCheckBox2[dacNum - 1];
-            if (dacEnableCheckBox2[dacNum - 1].Checked)
+            dacEnableCheckBoxes = new CheckBox[8];
+            dacEnableCheckBoxes[0] = ADJ_DAC1EnableCheckBox;
+            dacEnableCheckBoxes[1] = ADJ_DAC2EnableCheckBox;
+            dacEnableCheckBoxes[2] = ADJ_DAC3EnableCheckBox;
+            dacEnableCheckBoxes[3] = ADJ_DAC4EnableCheckBox;
+            dacEnableCheckBoxes[4] = ADJ_DAC5EnableCheckBox;
+            dacEnableCheckBoxes[5] = ADJ_DAC6EnableCheckBox;
+            dacEnableCheckBoxes[6] = ADJ_DAC7EnableCheckBox;
+            dacEnableCheckBoxes[7] = ADJ_DAC8EnableCheckBox;
+            dacEnableCheckBox = dacEnableCheckBoxes[dacNum - 1];
+            if (dacEnableCheckBoxes[dacNum - 1].Checked)
             {
                 // Bit (dacNum-1) is this DAC's enable bit. For example, DAC3 gives 2^2 = 4.
                 byte dacShift = (byte)((uint)Math.Pow(2, dacNum - 1) & 0xFF);
@@ -261,14 +261,14 @@ namespace My762SLDDTestGUI
                 }
                 else
                 {
-                    value1 = 0;
+                    enteredValue = 0;
                     dacValue = 0;
                     singleMax = 0;
                     multiplyFactor = 0;
                     divisionFactor = 0;
                     // 4096 is the full scale of the count. The usual case turns a value into
                     // counts as value * divisionFactor * 4096 / singleMax.
-                    dacValueShift = 4096;
+                    dacFullScale = 4096;
                     if (dacNum == DAC1)
                     {
                         singleMax = 1.25;
@@ -304,7 +304,7 @@ namespace My762SLDDTestGUI
                         // For DAC1 the divisor scales with the selected monitor gain radio button.
                         // With gain 00 it is 0.0332 * 3.13, about 0.104.
                         divisionFactor = 0.0332 * Rn;
-                        value1 = double.Parse(ADJ_DAC1ValueTextBox.Text);
+                        enteredValue = double.Parse(ADJ_DAC1ValueTextBox.Text);
                         dacEnableCheckBox = this.ADJ_DAC1EnableCheckBox;
                     }
                     else
@@ -314,7 +314,7 @@ namespace My762SLDDTestGUI
                             singleMax = 600;
                             multiplyFactor = 0;
                             divisionFactor = 200;
-                            value1 = double.Parse(ADJ_DAC2ValueTextBox.Text);
+                            enteredValue = double.Parse(ADJ_DAC2ValueTextBox.Text);
                             dacEnableCheckBox = this.ADJ_DAC2EnableCheckBox;
                         }
                         else
@@ -324,7 +324,7 @@ namespace My762SLDDTestGUI
                                 singleMax = 1.05;
                                 multiplyFactor = 0;
                                 divisionFactor = 0.25;
-                                value1 = double.Parse(this.ADJ_DAC3ValueTextBox.Text);
+                                enteredValue = double.Parse(this.ADJ_DAC3ValueTextBox.Text);
                                 dacEnableCheckBox = this.ADJ_DAC3EnableCheckBox;
                             }
                             else
@@ -334,7 +334,7 @@ namespace My762SLDDTestGUI
                                     singleMax = 1.5;
                                     multiplyFactor = 0;
                                     divisionFactor = 1.5;
-                                    value1 = double.Parse(this.ADJ_DAC4ValueTextBox.Text);
+                                    enteredValue = double.Parse(this.ADJ_DAC4ValueTextBox.Text);
                                     dacEnableCheckBox = this.ADJ_DAC4EnableCheckBox;
                                 }
                                 else
@@ -344,7 +344,7 @@ namespace My762SLDDTestGUI
                                         singleMax = 1.25;
                                         multiplyFactor = 0;
                                         divisionFactor = 0.5;
-                                        value1 = double.Parse(this.ADJ_DAC5ValueTextBox.Text);
+                                        enteredValue = double.Parse(this.ADJ_DAC5ValueTextBox.Text);
                                         dacEnableCheckBox = this.ADJ_DAC5EnableCheckBox;
                                     }
                                     else
@@ -354,7 +354,7 @@ namespace My762SLDDTestGUI
                                             singleMax = 362;
                                             multiplyFactor = 0;
                                             divisionFactor = 125;
-                                            value1 = double.Parse(this.ADJ_DAC6ValueTextBox.Text);
+                                            enteredValue = double.Parse(this.ADJ_DAC6ValueTextBox.Text);
                                             dacEnableCheckBox = this.ADJ_DAC6EnableCheckBox;
                                         }
                                         else
@@ -365,7 +365,7 @@ namespace My762SLDDTestGUI
                                                 // own linear formula further down.
                                                 singleMax = 1.25;
                                                 multiplyFactor = 0;
-                                                value1 = double.Parse(this.ADJ_DAC7ValueTextBox.Text);
+                                                enteredValue = double.Parse(this.ADJ_DAC7ValueTextBox.Text);
                                                 dacEnableCheckBox = this.ADJ_DAC7EnableCheckBox;
                                             }
                                             else
@@ -375,7 +375,7 @@ namespace My762SLDDTestGUI
                                                     singleMax = 4.63;
                                                     multiplyFactor = 0;
                                                     divisionFactor = 1;
-                                                    value1 = double.Parse(this.ADJ_DAC8ValueTextBox.Text);
+                                                    enteredValue = double.Parse(this.ADJ_DAC8ValueTextBox.Text);
                                                     dacEnableCheckBox = this.ADJ_DAC8EnableCheckBox;
                                                 }
                                             }
@@ -386,7 +386,7 @@ namespace My762SLDDTestGUI
                         }
                     }
 
-                    dacValue = value1;
+                    dacValue = enteredValue;
                     // DAC4 takes a temperature and turns it into a resistance. The code then
                     // treats that resistance as the lower leg of a divider with 10000, scales it
                     // by singleMax, and converts the result to counts. For example, R = 10000
@@ -395,7 +395,7 @@ namespace My762SLDDTestGUI
                     {
                         dacValue = GetCalculatedResistanceFromTemp(dacValue);
                         dacValue = singleMax * (dacValue / (10000 + dacValue));
-                        dacValue = dacValue / (divisionFactor / dacValueShift);
+                        dacValue = dacValue / (divisionFactor / dacFullScale);
                         dacValue = System.Math.Round(dacValue, 0);
                     }
                     else
@@ -405,7 +405,7 @@ namespace My762SLDDTestGUI
                             // DAC7 falls as the entered value rises. For example, 286.8 gives 0,
                             // and 286.8 - 545 * 1.25 or below gives a negative count.
                             dacValue = ((286.8 - dacValue) / 545);
-                            dacValue = dacValue * (dacValueShift / singleMax);
+                            dacValue = dacValue * (dacFullScale / singleMax);
                             dacValue = System.Math.Round(dacValue, 0);
                         }
                         else
@@ -413,7 +413,7 @@ namespace My762SLDDTestGUI
                             // Example for DAC2: 300 * 200 / (600 / 4096) = 409,600,000 counts.
                             // That is far beyond 16 bits, and is held to 65535 below.
                             dacValue = dacValue * divisionFactor;
-                            dacValue = dacValue / (singleMax / dacValueShift);
+                            dacValue = dacValue / (singleMax / dacFullScale);
                             dacValue = System.Math.Round(dacValue, 0);
                         }
                     }
@@ -436,20 +436,19 @@ namespace My762SLDDTestGUI
                     }
                 }
 
-                // The low byte of rawValue goes to the odd address and the high byte to the even
-                // one, despite the names. For example, rawValue 0x0ABC puts 0x0A at the even
-                // address and 0xBC at the odd address after it.
-                byte lsb = (byte)((rawValue >> 0x8) & 0xFF);
-                byte msb = (byte)((rawValue) & 0xFF);
+                // The high byte of rawValue goes to the even address and the low byte to the odd
+                // one after it: rawValue 0x0ABC puts 0x0A at the even address and 0xBC at the odd.
+                byte msb = (byte)((rawValue >> 0x8) & 0xFF);
+                byte lsb = (byte)((rawValue) & 0xFF);
                 SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
                 // Each DAC owns two consecutive addresses starting at 32. For example, DAC1 uses
                 // 32 and 33, and DAC8 uses 46 and 47.
                 SLDD_Message.memoryAddressToSend = (byte)(((dacNum - 1) * 2) + 32);
-                SLDD_Message.dataToSend = lsb;
+                SLDD_Message.dataToSend = msb;
                 this.SendReceiveMessage();
                 SLDD_Message.memoryAddressToSend = (byte)(((dacNum - 1) * 2) + 33);
-                SLDD_Message.dataToSend = msb;
+                SLDD_Message.dataToSend = lsb;
                 this.SendReceiveMessage();
             }
             else
@@ -542,25 +541,25 @@ namespace My762SLDDTestGUI
             SLDD_Message = new SeedLaser.Message762();
             SLDD_Message.commandToSend = 87;
             SLDD_Message.memoryAddressToSend = 59;
-            byte PULSE_ENABLES;
-            PULSE_ENABLES = 0;
+            byte pulseEnables;
+            pulseEnables = 0;
 
             if (this.PUL_TriggerPWEnableCheckBox.Checked)
             {
-                PULSE_ENABLES = (byte)(PULSE_ENABLES | (0x04));
+                pulseEnables = (byte)(pulseEnables | (0x04));
             }
 
             if (this.PUL_AmpSync1EnableCheckBox.Checked)
             {
-                PULSE_ENABLES = (byte)(PULSE_ENABLES | (0x02));
+                pulseEnables = (byte)(pulseEnables | (0x02));
             }
 
             if (this.PUL_AmpSync2EnableCheckBox.Checked)
             {
-                PULSE_ENABLES = (byte)(PULSE_ENABLES | (0x01));
+                pulseEnables = (byte)(pulseEnables | (0x01));
             }
 
-            SLDD_Message.dataToSend = PULSE_ENABLES;
+            SLDD_Message.dataToSend = pulseEnables;
             this.SendReceiveMessage();
         }
 
@@ -570,15 +569,15 @@ namespace My762SLDDTestGUI
 
         private void MEM_WriteToSRAMButton_Click(object sender, System.EventArgs e)
         {
-            int value1;
+            int address;
             // The 128-byte memory map is written one byte per command, to addresses 0 through 127,
             // with no check of each result.
-            for (value1 = 0; value1 < 128; value1 = value1 + 1)
+            for (address = 0; address < 128; address = address + 1)
             {
                 SLDD_Message = new SeedLaser.Message762();
                 SLDD_Message.commandToSend = 87;
-                SLDD_Message.memoryAddressToSend = (byte)(value1);
-                SLDD_Message.dataToSend = MemoryMap[value1];
+                SLDD_Message.memoryAddressToSend = (byte)(address);
+                SLDD_Message.dataToSend = MemoryMap[address];
                 this.SendReceiveMessage();
             }
         }
@@ -1124,7 +1123,7 @@ namespace My762SLDDTestGUI
 
             // The bank field is shown counting from 1. For example, bits 11 to 10 equal to 10 give
             // bank 3.
-            int val = ((statusReadCache >> 10) & 3) + 1;
+            int bankNumber = ((statusReadCache >> 10) & 3) + 1;
             if (UpdateUI)
             {
                 STATUS_EnableCheckBox.Checked = this.SLDD_Message.enable;
@@ -1138,8 +1137,8 @@ namespace My762SLDDTestGUI
                 STATUS_InternalMemoryErrorCheckBox.Checked = this.SLDD_Message.internalMemoryError;
                 STATUS_DACErrorCheckBox.Checked = this.SLDD_Message.DACError;
                 STATUS_EEPROMErrorCheckBox.Checked = this.SLDD_Message.EEPROMError;
-                int val1 = val;
-                STATUS_BankNumberTextBox.Text = val1.ToString();
+                int bankNumber1 = bankNumber;
+                STATUS_BankNumberTextBox.Text = bankNumber1.ToString();
             }
         }
 

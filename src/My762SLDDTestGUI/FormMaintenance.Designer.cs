@@ -34,12 +34,12 @@ namespace My762SLDDTestGUI
 			this.MAINT_NewSerialNumberTextBox = new System.Windows.Forms.MaskedTextBox();
 			this.MAINT_SetNewSerialNumberButton = new System.Windows.Forms.Button();
 			this.MAINT_SerialNumberGroupBox = new System.Windows.Forms.GroupBox();
-			this.MAINT_EEPROMGrounpBox = new System.Windows.Forms.GroupBox();
+			this.MAINT_EEPROMGroupBox = new System.Windows.Forms.GroupBox();
 			this.MAINT_RestoreFactoryDefaultsButton = new System.Windows.Forms.Button();
 			this.MAINT_DACsGroupBox = new System.Windows.Forms.GroupBox();
 			this.MAINT_DACsCycleButton = new System.Windows.Forms.Button();
 			this.MAINT_SerialNumberGroupBox.SuspendLayout();
-			this.MAINT_EEPROMGrounpBox.SuspendLayout();
+			this.MAINT_EEPROMGroupBox.SuspendLayout();
 			this.MAINT_DACsGroupBox.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -83,15 +83,15 @@ namespace My762SLDDTestGUI
 			this.MAINT_SerialNumberGroupBox.TabStop = false;
 			this.MAINT_SerialNumberGroupBox.Text = "Serial Number";
 			// 
-			// MAINT_EEPROMGrounpBox
+			// MAINT_EEPROMGroupBox
 			// 
-			this.MAINT_EEPROMGrounpBox.Controls.Add(this.MAINT_RestoreFactoryDefaultsButton);
-			this.MAINT_EEPROMGrounpBox.Location = new System.Drawing.Point( 13, 10 );
-			this.MAINT_EEPROMGrounpBox.Name = "MAINT_EEPROMGrounpBox";
-			this.MAINT_EEPROMGrounpBox.Size = new System.Drawing.Size(217, 53);
-			this.MAINT_EEPROMGrounpBox.TabIndex = 0;
-			this.MAINT_EEPROMGrounpBox.TabStop = false;
-			this.MAINT_EEPROMGrounpBox.Text = "FlashROM / EEPROM";
+			this.MAINT_EEPROMGroupBox.Controls.Add(this.MAINT_RestoreFactoryDefaultsButton);
+			this.MAINT_EEPROMGroupBox.Location = new System.Drawing.Point( 13, 10 );
+			this.MAINT_EEPROMGroupBox.Name = "MAINT_EEPROMGroupBox";
+			this.MAINT_EEPROMGroupBox.Size = new System.Drawing.Size(217, 53);
+			this.MAINT_EEPROMGroupBox.TabIndex = 0;
+			this.MAINT_EEPROMGroupBox.TabStop = false;
+			this.MAINT_EEPROMGroupBox.Text = "FlashROM / EEPROM";
 			// 
 			// MAINT_RestoreFactoryDefaultsButton
 			// 
@@ -129,7 +129,7 @@ namespace My762SLDDTestGUI
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(242, 191);
 			this.Controls.Add( this.MAINT_DACsGroupBox );
-			this.Controls.Add(this.MAINT_EEPROMGrounpBox);
+			this.Controls.Add(this.MAINT_EEPROMGroupBox);
 			this.Controls.Add(this.MAINT_SerialNumberGroupBox);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.MaximizeBox = false;
@@ -143,7 +143,7 @@ namespace My762SLDDTestGUI
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormMaintenance_KeyDown);
 			this.MAINT_SerialNumberGroupBox.ResumeLayout(false);
 			this.MAINT_SerialNumberGroupBox.PerformLayout();
-			this.MAINT_EEPROMGrounpBox.ResumeLayout(false);
+			this.MAINT_EEPROMGroupBox.ResumeLayout(false);
 			this.MAINT_DACsGroupBox.ResumeLayout(false);
 			this.ResumeLayout(false);
 
@@ -155,7 +155,7 @@ namespace My762SLDDTestGUI
 		private System.Windows.Forms.Label MAINT_NewSerialNumberLabel;
 		private System.Windows.Forms.MaskedTextBox MAINT_NewSerialNumberTextBox;
 		private System.Windows.Forms.Button MAINT_SetNewSerialNumberButton;
-		private System.Windows.Forms.GroupBox MAINT_EEPROMGrounpBox;
+		private System.Windows.Forms.GroupBox MAINT_EEPROMGroupBox;
 		private System.Windows.Forms.Button MAINT_RestoreFactoryDefaultsButton;
 		private System.Windows.Forms.GroupBox MAINT_DACsGroupBox;
 		private System.Windows.Forms.Button MAINT_DACsCycleButton;

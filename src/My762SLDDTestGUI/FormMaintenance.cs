@@ -54,7 +54,7 @@ namespace My762SLDDTestGUI
 		public void DisableGroupBoxes()
 		{
 			MAINT_SerialNumberGroupBox.Enabled = false;
-			MAINT_EEPROMGrounpBox.Enabled = false;
+			MAINT_EEPROMGroupBox.Enabled = false;
 			MAINT_DACsGroupBox.Enabled = false;
 		}
 
@@ -62,7 +62,7 @@ namespace My762SLDDTestGUI
 		public void EnableGroupBoxes()
 		{
 			MAINT_SerialNumberGroupBox.Enabled = true;
-			MAINT_EEPROMGrounpBox.Enabled = true;
+			MAINT_EEPROMGroupBox.Enabled = true;
 			MAINT_DACsGroupBox.Enabled = true;
 		}
 

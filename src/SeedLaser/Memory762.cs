@@ -262,13 +262,13 @@ namespace SeedLaser
                 DACValue[i] = Convert.ToInt32( GetInt16(MemoryMap, ((int)i * 2) + 32) );
                 DACMaximum[i] = Convert.ToInt32( GetInt16(MemoryMap, ((int)i * 2) + 16) );
 
-                byte bank = 0;
+                byte mask = 0;
                 // The mask for channel i is 2 to the power i, bit 0 for channel 0 up to 0x80 for
                 // channel 7; example: byte 49 of 0x05 enables channels 0 and 2.
-                bank = (byte)((uint)Math.Pow(2.0, (double)i) & (0xFF));
-                bank = (byte)(bank & configuration_CD_Channel);
+                mask = (byte)((uint)Math.Pow(2.0, (double)i) & (0xFF));
+                mask = (byte)(mask & configuration_CD_Channel);
 
-                if (bank > 0)
+                if (mask > 0)
                 {
                     DACEnable[i] = true;
                 }
