@@ -194,7 +194,7 @@ namespace My762SLDDTestGUI
             System.Windows.Forms.TextBox[] dacValueTextBoxes;
             System.Windows.Forms.CheckBox dacEnableCheckBox;
             System.Windows.Forms.CheckBox[] dacEnableCheckBoxes;
-            double multiplyFactor, divisionFactor, dacValue, dacFullScale;
+            double divisionFactor, dacValue, dacFullScale;
             ushort rawValue;
             byte dacEnableRead;
             dacEnableCheckBox = null;
@@ -264,7 +264,6 @@ namespace My762SLDDTestGUI
                     enteredValue = 0;
                     dacValue = 0;
                     singleMax = 0;
-                    multiplyFactor = 0;
                     divisionFactor = 0;
                     // 4096 is the full scale of the count. The usual case turns a value into
                     // counts as value * divisionFactor * 4096 / singleMax.
@@ -272,7 +271,6 @@ namespace My762SLDDTestGUI
                     if (dacNum == DAC1)
                     {
                         singleMax = 1.25;
-                        multiplyFactor = 0;
                         double Rn;
                         Rn = 1;
                         if (MON_00RadioButton.Checked)
@@ -312,7 +310,6 @@ namespace My762SLDDTestGUI
                         if (dacNum == DAC2)
                         {
                             singleMax = 600;
-                            multiplyFactor = 0;
                             divisionFactor = 200;
                             enteredValue = double.Parse(ADJ_DAC2ValueTextBox.Text);
                             dacEnableCheckBox = this.ADJ_DAC2EnableCheckBox;
@@ -322,7 +319,6 @@ namespace My762SLDDTestGUI
                             if (dacNum == DAC3)
                             {
                                 singleMax = 1.05;
-                                multiplyFactor = 0;
                                 divisionFactor = 0.25;
                                 enteredValue = double.Parse(this.ADJ_DAC3ValueTextBox.Text);
                                 dacEnableCheckBox = this.ADJ_DAC3EnableCheckBox;
@@ -332,7 +328,6 @@ namespace My762SLDDTestGUI
                                 if (dacNum == DAC4)
                                 {
                                     singleMax = 1.5;
-                                    multiplyFactor = 0;
                                     divisionFactor = 1.5;
                                     enteredValue = double.Parse(this.ADJ_DAC4ValueTextBox.Text);
                                     dacEnableCheckBox = this.ADJ_DAC4EnableCheckBox;
@@ -342,7 +337,6 @@ namespace My762SLDDTestGUI
                                     if (dacNum == DAC5)
                                     {
                                         singleMax = 1.25;
-                                        multiplyFactor = 0;
                                         divisionFactor = 0.5;
                                         enteredValue = double.Parse(this.ADJ_DAC5ValueTextBox.Text);
                                         dacEnableCheckBox = this.ADJ_DAC5EnableCheckBox;
@@ -352,7 +346,6 @@ namespace My762SLDDTestGUI
                                         if (dacNum == DAC6)
                                         {
                                             singleMax = 362;
-                                            multiplyFactor = 0;
                                             divisionFactor = 125;
                                             enteredValue = double.Parse(this.ADJ_DAC6ValueTextBox.Text);
                                             dacEnableCheckBox = this.ADJ_DAC6EnableCheckBox;
@@ -364,7 +357,6 @@ namespace My762SLDDTestGUI
                                                 // DAC7 sets no divisionFactor, because it uses its
                                                 // own linear formula further down.
                                                 singleMax = 1.25;
-                                                multiplyFactor = 0;
                                                 enteredValue = double.Parse(this.ADJ_DAC7ValueTextBox.Text);
                                                 dacEnableCheckBox = this.ADJ_DAC7EnableCheckBox;
                                             }
@@ -373,7 +365,6 @@ namespace My762SLDDTestGUI
                                                 if (dacNum == DAC8)
                                                 {
                                                     singleMax = 4.63;
-                                                    multiplyFactor = 0;
                                                     divisionFactor = 1;
                                                     enteredValue = double.Parse(this.ADJ_DAC8ValueTextBox.Text);
                                                     dacEnableCheckBox = this.ADJ_DAC8EnableCheckBox;
@@ -468,15 +459,10 @@ namespace My762SLDDTestGUI
             UpdateUI = true;
             // Only this last write decides success. The DAC value writes made earlier are not
             // checked.
-            if (SLDD_Message.success)
+            if (!SLDD_Message.success)
             {
-            }
-            else
-            {
-                byte number2;
                 // On failure, this DAC's enable checkbox is flipped back.
-                number2 = ((((dacEnableCheckBox.Checked) == false)) ? ((byte)1) : ((byte)0));
-                dacEnableCheckBox.Checked = ((number2 != 0) ? true : false);
+                dacEnableCheckBox.Checked = !dacEnableCheckBox.Checked;
             }
         }
 
@@ -981,7 +967,6 @@ namespace My762SLDDTestGUI
                 SLDD_Message.commandToSend = 87;
                 SLDD_Message.memoryAddressToSend = 61;
                 byte address;
-                address = 0;
                 if (BASE_HexRadioButton.Checked)
                 {
                     address = (byte)Convert.ToChar(Int32.Parse(this.I2C_AddressTextBox.Text, System.Globalization.NumberStyles.HexNumber));
@@ -1028,8 +1013,7 @@ namespace My762SLDDTestGUI
         /// </summary>
         private void MaintainCheckBoxState(object sender, System.EventArgs e)
         {
-            bool boolCheck = ((CheckBox)sender).Checked;
-            if (boolCheck)
+            if (((CheckBox)sender).Checked)
             {
                 ((CheckBox)sender).Checked = false;
             }
@@ -1137,8 +1121,7 @@ namespace My762SLDDTestGUI
                 STATUS_InternalMemoryErrorCheckBox.Checked = this.SLDD_Message.internalMemoryError;
                 STATUS_DACErrorCheckBox.Checked = this.SLDD_Message.DACError;
                 STATUS_EEPROMErrorCheckBox.Checked = this.SLDD_Message.EEPROMError;
-                int bankNumber1 = bankNumber;
-                STATUS_BankNumberTextBox.Text = bankNumber1.ToString();
+                STATUS_BankNumberTextBox.Text = bankNumber.ToString();
             }
         }
 

@@ -28,8 +28,6 @@ namespace My762SLDDTestGUI
 		private void DACCycleTimer_Tick(object sender, EventArgs e)
 		{
 			int DeltaV, Minimum;
-			Minimum = 0;
-			DeltaV = 0;
 		
 			switch (DACCycle)
 			{
@@ -83,89 +81,88 @@ namespace My762SLDDTestGUI
 						// minimum, the span is negative.
 						DeltaV  = Int32.Parse(ADJ_DAC1MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - Minimum; 
 						// Integer division truncates toward zero, so an odd span loses its half
-						// step: a span of 7 gives 3, and a span of -7 gives -3. The Math.Round
-						// below therefore never changes the value.
+						// step: a span of 7 gives 3, and a span of -7 gives -3.
 						DeltaV = Minimum + DeltaV / 2;
 						// ToString gives a decimal string here, which Form762_ChangeToHexHelper
 						// takes as input so that the box shows hex like its neighbours.
-						ADJ_DAC1ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV ), 0).ToString());
+						ADJ_DAC1ValueTextBox.Text = Form762_ChangeToHexHelper(DeltaV.ToString());
 						
 						Minimum = Int32.Parse(ADJ_DAC2MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC2MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC2ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
+						ADJ_DAC2ValueTextBox.Text = Form762_ChangeToHexHelper(DeltaV.ToString());
 						
 						Minimum = Int32.Parse(ADJ_DAC3MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC3MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC3ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
+						ADJ_DAC3ValueTextBox.Text = Form762_ChangeToHexHelper(DeltaV.ToString());
 						
 						Minimum = Int32.Parse(ADJ_DAC4MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC4MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC4ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString()); 
+						ADJ_DAC4ValueTextBox.Text = Form762_ChangeToHexHelper(DeltaV.ToString()); 
 						
 						Minimum = Int32.Parse(ADJ_DAC5MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC5MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC5ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
+						ADJ_DAC5ValueTextBox.Text = Form762_ChangeToHexHelper(DeltaV.ToString());
 						
 						Minimum = Int32.Parse(ADJ_DAC6MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC6MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC6ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
+						ADJ_DAC6ValueTextBox.Text = Form762_ChangeToHexHelper(DeltaV.ToString());
 						
 						Minimum = Int32.Parse(ADJ_DAC7MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC7MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC7ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
+						ADJ_DAC7ValueTextBox.Text = Form762_ChangeToHexHelper(DeltaV.ToString());
 						
 						Minimum = Int32.Parse(ADJ_DAC8MinimumTextBox.Text, System.Globalization.NumberStyles.HexNumber); 
 						DeltaV  = Int32.Parse(ADJ_DAC8MaximumTextBox.Text, System.Globalization.NumberStyles.HexNumber) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC8ValueTextBox.Text = Form762_ChangeToHexHelper( Math.Round( ( (double) DeltaV), 0).ToString());
+						ADJ_DAC8ValueTextBox.Text = Form762_ChangeToHexHelper(DeltaV.ToString());
 					}else{
 						// In decimal mode the same midpoint is computed.
 						Minimum = Int32.Parse(ADJ_DAC1MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC1MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
 						// The text is written back as decimal, matching the entry base.
-						ADJ_DAC1ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
+						ADJ_DAC1ValueTextBox.Text = DeltaV.ToString();
 						
 						Minimum = Int32.Parse(ADJ_DAC2MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC2MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC2ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
+						ADJ_DAC2ValueTextBox.Text = DeltaV.ToString();
 						
 						Minimum = Int32.Parse(ADJ_DAC3MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC3MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC3ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
+						ADJ_DAC3ValueTextBox.Text = DeltaV.ToString();
 						
 						Minimum = Int32.Parse(ADJ_DAC4MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC4MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC4ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
+						ADJ_DAC4ValueTextBox.Text = DeltaV.ToString();
 						
 						Minimum = Int32.Parse(ADJ_DAC5MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC5MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC5ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
+						ADJ_DAC5ValueTextBox.Text = DeltaV.ToString();
 						
 						Minimum = Int32.Parse(ADJ_DAC6MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC6MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC6ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
+						ADJ_DAC6ValueTextBox.Text = DeltaV.ToString();
 						
 						Minimum = Int32.Parse(ADJ_DAC7MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC7MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC7ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
+						ADJ_DAC7ValueTextBox.Text = DeltaV.ToString();
 						
 						Minimum = Int32.Parse(ADJ_DAC8MinimumTextBox.Text, System.Globalization.NumberStyles.Integer); 
 						DeltaV  = Int32.Parse(ADJ_DAC8MaximumTextBox.Text, System.Globalization.NumberStyles.Integer) - Minimum; 
 						DeltaV = Minimum + DeltaV / 2;
-						ADJ_DAC8ValueTextBox.Text  = ( Math.Round( ( (double) DeltaV ), 0).ToString());
+						ADJ_DAC8ValueTextBox.Text = DeltaV.ToString();
 					}
 					
 					DACCycle = MAX;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Runtime.InteropServices;
 using TotalPhase;
 using System.Threading;
 
@@ -176,7 +175,6 @@ namespace My762SLDDTestGUI
         private String Form762_ChangeToDecimalHelper(String currentString)
         {
             long longTemp = 0;
-            String stringTemp = null;
             if (currentString == "")
             {
                 // An empty box stays empty instead of being parsed, because parsing an empty
@@ -188,8 +186,7 @@ namespace My762SLDDTestGUI
                 // Reads the box as hex, so "1F" becomes "31". Text that is not hex, such as a
                 // value containing '.', reads as 0.
                 long.TryParse(currentString, System.Globalization.NumberStyles.HexNumber, null, out longTemp);
-                stringTemp = longTemp.ToString();
-                return stringTemp;
+                return longTemp.ToString();
             }
         }
 
@@ -247,7 +244,6 @@ namespace My762SLDDTestGUI
         private String Form762_ChangeToHexHelper(String currentString)
         {
             long longTemp = 0;
-            String stringTemp = null;
             if (currentString == "")
             {
                 // An empty box stays empty instead of being parsed, because parsing an empty
@@ -262,7 +258,7 @@ namespace My762SLDDTestGUI
                 long.TryParse(currentString, System.Globalization.NumberStyles.Integer, null, out longTemp);
                 // The hex is upper-cased to match the upper-casing that the key-press validators
                 // apply to typed letters.
-                return stringTemp = String.Format("{0:x}", longTemp).ToUpper();
+                return String.Format("{0:x}", longTemp).ToUpper();
             }
         }
 
@@ -322,7 +318,6 @@ namespace My762SLDDTestGUI
         #region Communications
 
         // Check if there is an Aardvark device connected
-        [return: MarshalAs(UnmanagedType.U1)]
         private bool AardvarkI2CDeviceConnected()
         {
             // Fills up to 32 port numbers and serial numbers and returns how many were found. The
@@ -395,7 +390,7 @@ namespace My762SLDDTestGUI
                 AardvarkApi.AardvarkExt aardvarkExt = default(AardvarkApi.AardvarkExt);
                 // Always opens the first port reported by the last device scan. Any other adapters
                 // found are ignored.
-                I2CDevice = AardvarkApi.aa_open_ext((int)connectedDevices[0], ref aardvarkExt);
+                I2CDevice = AardvarkApi.aa_open_ext(connectedDevices[0], ref aardvarkExt);
                 // aa_open_ext returns a positive handle on success and a negative error code on
                 // failure. That is why the test is "> 0" and not "!= 0".
                 if (I2CDevice > 0)

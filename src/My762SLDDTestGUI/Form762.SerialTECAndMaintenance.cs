@@ -17,8 +17,6 @@ namespace My762SLDDTestGUI
 			int[] comNumber=null;
 			string comNumberString = null, twoDigitString = null, threeDigitString = null;
 
-			comPortArray = new string[256]; //create string for 256 COM ports
-			// GetPortNames returns a new array, so the 256-slot array above is replaced.
 			comPortArray = SerialPort.GetPortNames();
 
 			comNumber = new int[comPortArray.Length]; //store the integer value of the numbers at the end of COM ports for sorting later
@@ -71,8 +69,6 @@ namespace My762SLDDTestGUI
 
 		private void COM_AsyncButton_Click(object sender, System.EventArgs e)
 		{
-			InvalidOperationException InvalidOpException;
-
 			if (AsyncOpen) //close connection
 			{
 				AsyncSerial.Close();
@@ -92,8 +88,7 @@ namespace My762SLDDTestGUI
 				}
 				catch (InvalidOperationException ioe)
 				{
-					InvalidOpException = ioe;
-					MessageBox.Show(AsyncSerial.PortName + " is already open and cannot be opened by this application.\n\n" + InvalidOpException,AsyncSerial.PortName + " Open Error",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1);
+					MessageBox.Show(AsyncSerial.PortName + " is already open and cannot be opened by this application.\n\n" + ioe,AsyncSerial.PortName + " Open Error",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1);
 					return;
 				}
 				catch (UnauthorizedAccessException uae)
@@ -566,7 +561,7 @@ namespace My762SLDDTestGUI
 		private double GetTempFromQuantizedResistance(double quantizedResistance)
 		{
 			int Index;
-			double floorTmp, temperature;
+			double floorTmp;
 			int saveIndex = 0;
 
 			// The table falls as the index rises, so a reading matches the first pair that
@@ -586,14 +581,12 @@ namespace My762SLDDTestGUI
 					else
 						saveIndex = Index + 1;
 
-					floorTmp = 0;
 					// Index 0 of the interpolated table is -4 degrees and each step is 0.1 degree.
 					// For example, index 335 gives 335/10 - 4 = 29, plus 0.1 * 5 = 29.5 degrees.
 					// Integer division is needed here, so saveIndex must stay an int.
 					floorTmp = (double)(saveIndex/10) - 4;
 					floorTmp = floorTmp + (.1 * (saveIndex % 10));
-					temperature = floorTmp;
-					return temperature;
+					return floorTmp;
 				}
 			}
 			return -99;
@@ -626,13 +619,12 @@ namespace My762SLDDTestGUI
 		{
 			//String used for labels
 			double rawDACValue;
-			double top, offset, gain, meterCalc, labelValue = 0;
+			double top, gain, meterCalc, labelValue = 0;
 			string labelString = null;
 
 			// This is a 12-bit full scale: a reading of 4096 would equal the top value.
 			const double divisor = 4096d;
 			gain = 1;
-			offset = 0;
 			top = 0;
 			meterCalc = 0;
 
@@ -649,7 +641,6 @@ namespace My762SLDDTestGUI
 			{
 				case 0:
 					top = 1.25;
-					offset = 0;
 					if(MON_00RadioButton.Checked)
 						gain = 3.13;
 					else if(MON_01RadioButton.Checked)
@@ -665,38 +656,31 @@ namespace My762SLDDTestGUI
 					break;
 				case 1:
 					top = 600;
-					offset = 0;
 					meterCalc = 200;
 					break;
 				case 2:
 					top = 1.05;
-					offset = 0;
 					meterCalc = 0.25;
 					break;
 				case 3:
 					top = 1.5;
-					offset = 0;
 					meterCalc = 1.5;
 					break;
 				case 4:
 					top = 1.25;
-					offset = 0;
 					meterCalc = 0.5;
 					break;
 				case 5:
 					top = 362;
-					offset = 0;
 					meterCalc = 125;
 					break;
 				case 6:
 					// Channel 7 leaves meterCalc at 0, so the generic branch divides by zero.
 					// Double division gives infinity or NaN rather than throwing.
 					top = 1.25;
-					offset = 0;
 					break;
 				case 7:
 					top = 4.63;
-					offset = 0;
 					meterCalc = 1;
 					break;
 			}
@@ -705,7 +689,7 @@ namespace My762SLDDTestGUI
 			
 			if(DACNumber == DAC4)
 			{
-				labelValue = (double)rawDACValue;
+				labelValue = rawDACValue;
 				labelValue = (top) * (labelValue/divisor);
 				//voltage across the thermistor = top of scale * (DACreading/4096)
 				labelValue = 10000 * labelValue / (top - labelValue);	//TEC Resistor Val
@@ -713,7 +697,7 @@ namespace My762SLDDTestGUI
 			}
 			else if(DACNumber == DAC7)
 			{
-				labelValue = (double)rawDACValue;
+				labelValue = rawDACValue;
 				//Voltage = top of scale * reading / overall resolution
 				labelValue = (top) * (labelValue/divisor);
 				labelValue = .8261 * labelValue - 0.4347;
@@ -721,7 +705,7 @@ namespace My762SLDDTestGUI
 			}
 			else
 			{
-				labelValue = (double)rawDACValue;
+				labelValue = rawDACValue;
 				labelValue = labelValue * (top/divisor);
 				labelValue = labelValue / meterCalc;
 			}

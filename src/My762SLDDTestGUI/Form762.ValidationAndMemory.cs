@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 using SeedLaser;
 
 namespace My762SLDDTestGUI
@@ -102,7 +101,6 @@ namespace My762SLDDTestGUI
       if (((TextBox)sender).Text == "")
       { return;
       }
-      temp = 0;
 
       if (BASE_HexRadioButton.Checked == true)
       { Int32.TryParse(((TextBox)sender).Text, System.Globalization.NumberStyles.HexNumber, null, out temp);
@@ -119,7 +117,7 @@ namespace My762SLDDTestGUI
       }
 
       if (BASE_HexRadioButton.Checked == true)
-      { ((TextBox)sender).Text = string.Format("{0:x}", (int)temp).ToUpper();
+      { ((TextBox)sender).Text = string.Format("{0:x}", temp).ToUpper();
       }
       else
       { ((TextBox)sender).Text = temp.ToString();
@@ -138,7 +136,6 @@ namespace My762SLDDTestGUI
       if (((TextBox)sender).Text == "")
       { return;
       }
-      temp = 0;
 
       if (BASE_HexRadioButton.Checked == true)
       { Int64.TryParse(((TextBox)sender).Text, System.Globalization.NumberStyles.HexNumber, null, out temp);
@@ -155,7 +152,7 @@ namespace My762SLDDTestGUI
       }
 
       if (BASE_HexRadioButton.Checked == true)
-      { ((TextBox)sender).Text = string.Format("{0:x}", (long)temp).ToUpper();
+      { ((TextBox)sender).Text = string.Format("{0:x}", temp).ToUpper();
       }
       else
       { ((TextBox)sender).Text = temp.ToString();
@@ -193,7 +190,7 @@ namespace My762SLDDTestGUI
       {
         SLDD_Message = new Message762();
         SLDD_Message.commandToSend = 0x52; // R (read)
-        SLDD_Message.memoryAddressToSend = (byte)0;
+        SLDD_Message.memoryAddressToSend = 0;
         // All 128 addresses come back in one read of 130 bytes. That leaves 2 bytes beyond the
         // memory contents for the rest of the reply.
         SLDD_Message.numberOfBytesToReceive = 130;
@@ -207,7 +204,6 @@ namespace My762SLDDTestGUI
     /// as a read. With any other type, a count mismatch still returns false, but no message is
     /// shown.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     private bool ProcessResult(int type, UInt16 expectedBytes, UInt16 actualBytes, int result)
     {
       // Result codes 1 through 7 follow the Aardvark I2C status values named in the comments
@@ -338,7 +334,6 @@ namespace My762SLDDTestGUI
     /// type, expectedBytes stays 1 and actualBytes stays 0, so the byte-count check fails on either
     /// link.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     private bool ProcessResult(int type)
     {
       int result = SLDD_Message.messageResult;

@@ -258,14 +258,14 @@ namespace SeedLaser
             {
                 // DAC minimums sit at bytes 0 to 15, maximums at 16 to 31 and values at 32 to 47,
                 // two bytes per channel; values are signed, so 0xFFFF reads as -1.
-                DACMinimum[i] = Convert.ToInt32( GetInt16(MemoryMap, (int)i * 2) );
-                DACValue[i] = Convert.ToInt32( GetInt16(MemoryMap, ((int)i * 2) + 32) );
-                DACMaximum[i] = Convert.ToInt32( GetInt16(MemoryMap, ((int)i * 2) + 16) );
+                DACMinimum[i] = Convert.ToInt32( GetInt16(MemoryMap, i * 2) );
+                DACValue[i] = Convert.ToInt32( GetInt16(MemoryMap, (i * 2) + 32) );
+                DACMaximum[i] = Convert.ToInt32( GetInt16(MemoryMap, (i * 2) + 16) );
 
                 byte mask = 0;
                 // The mask for channel i is 2 to the power i, bit 0 for channel 0 up to 0x80 for
                 // channel 7; example: byte 49 of 0x05 enables channels 0 and 2.
-                mask = (byte)((uint)Math.Pow(2.0, (double)i) & (0xFF));
+                mask = (byte)((uint)Math.Pow(2.0, i) & (0xFF));
                 mask = (byte)(mask & configuration_CD_Channel);
 
                 if (mask > 0)
