@@ -10,12 +10,6 @@ namespace My762SLDDTestGUI
 	//
 	//------------------------------------------------------------------------------
 	
-	
-	public delegate void RestoreFactoryDefaultsDelegate();
-	
-	public delegate void SetNewSerialNumberDelegate(int[] NewSerialNumber);
-	
-	public delegate void CycleDACsDelegate();
 
 	public partial class Form762 : System.Windows.Forms.Form 
 	{

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace My762SLDDTestGUI.Tests
 {
-    /// <summary>One test a job of the window (../shared/JOBS.md), against the 762 stand-in.</summary>
+    /// <summary>One test a job of the window, against the 762 stand-in.</summary>
     public class JobTests
     {
         static Board762 Board { get { return AardvarkApi.Board; } }
